@@ -1,0 +1,763 @@
+using GTA;
+using GTA.Native;
+using System.Windows.Forms;
+using System.Drawing;
+using Font = GTA.Font;
+using NativeUI;
+using GTA.Math;
+
+
+
+public partial class PakistanMenuV : Script
+{
+    private sealed partial class SpawnMenuHandlers
+    {
+        /// <summary>
+        /// Each handler has the NativeUI item-selected signature and acts only when the chosen item
+        /// is its own entry. It never reads index, so it matches by item reference. Reordering or
+        /// inserting entries in the menu therefore does not change which vehicle a handler spawns.
+        /// </summary>
+        public void OnDubstaSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            // This reference check makes the handler do nothing for every other item. That is what
+            // lets many of these handlers share one menu's selection event while one pick still
+            // spawns one vehicle. It holds only while each entry field refers to a distinct item;
+            // two fields sharing one item would spawn two vehicles.
+            if (item == Dubstaf)
+            {
+                // The position is read when the item is picked, so the vehicle appears wherever
+                // the player stands at that moment, overlapping the player until the warp below
+                // moves them into the seat. Every pick creates a new vehicle, and nothing in these
+                // handlers removes one spawned earlier.
+                Vehicle vehicle = World.CreateVehicle("DUBSTA", owner.playerPed.Position);
+                // The create call has to come first because the warp needs the vehicle instance.
+                // World.CreateVehicle gives back null when the model name is unknown to the game
+                // or fails to load, so every string passed to it must name a model the game
+                // actually has.
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        /// <summary>
+        /// The model string alone decides what appears; a menu label or field name only selects the
+        /// handler. Here "DUBSTA2" is a separate model from the "DUBSTA" used by Dubstaf above.
+        /// </summary>
+        public void OnDubsta2Select(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Dubsta2)
+            {
+                Vehicle vehicle = World.CreateVehicle("DUBSTA2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnFq2Select(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == FQ2)
+            {
+                Vehicle vehicle = World.CreateVehicle("FQ2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnGrangerSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Granger)
+            {
+                Vehicle vehicle = World.CreateVehicle("GRANGER", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnGresleySelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Gresley)
+            {
+                Vehicle vehicle = World.CreateVehicle("GRESLEY", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnHabaneroSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Habanero)
+            {
+                Vehicle vehicle = World.CreateVehicle("HABANERO", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnHuntleySSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == HuntleyS)
+            {
+                Vehicle vehicle = World.CreateVehicle("HUNTLEYS", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnLandStalkerSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == LandStalker)
+            {
+                Vehicle vehicle = World.CreateVehicle("LANDSTALKER", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnMesaSnowSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == MesaSnow)
+            {
+                // MesaSnow spawns the numbered model "MESA2", while the Mesa handler below uses
+                // plain "MESA". The numbered suffix picks the variant, so swapping these strings
+                // swaps what the two entries give.
+                Vehicle vehicle = World.CreateVehicle("MESA2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnMesaSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Mesa)
+            {
+                Vehicle vehicle = World.CreateVehicle("MESA", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnPatriotSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Patriot)
+            {
+                Vehicle vehicle = World.CreateVehicle("PATRIOT", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnRadiusSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Radius)
+            {
+                Vehicle vehicle = World.CreateVehicle("RADIUS", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnRocotoSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Rocoto)
+            {
+                Vehicle vehicle = World.CreateVehicle("ROCOTO", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnSeminoleSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Seminole)
+            {
+                Vehicle vehicle = World.CreateVehicle("SEMINOLE", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnSerranoSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Serrano)
+            {
+                Vehicle vehicle = World.CreateVehicle("SERRANO", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnAseaSnowSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == AseaSnow)
+            {
+                // As with the Mesa pair, the snow entry uses the numbered model "ASEA2" and the
+                // plain Asea entry uses "ASEA".
+                Vehicle vehicle = World.CreateVehicle("ASEA2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnAseaSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Asea)
+            {
+                Vehicle vehicle = World.CreateVehicle("ASEA", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnAsteropeSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Asterope)
+            {
+                Vehicle vehicle = World.CreateVehicle("ASTEROPE", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnEmperorRustySelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == EmperorRusty)
+            {
+                // EmperorRusty uses "EMPEROR3" and EmperorSnow uses "EMPEROR2", so the numbers do
+                // not follow the order of the entries in this file. Check the string, not the
+                // position, when changing one of the three Emperor handlers.
+                Vehicle vehicle = World.CreateVehicle("EMPEROR3", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnEmperorSnowSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == EmperorSnow)
+            {
+                Vehicle vehicle = World.CreateVehicle("EMPEROR2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnEmperorSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Emperor)
+            {
+                Vehicle vehicle = World.CreateVehicle("EMPEROR", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnFugitiveSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Fugitive)
+            {
+                Vehicle vehicle = World.CreateVehicle("FUGITIVE", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnGlendaleSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Glendale)
+            {
+                Vehicle vehicle = World.CreateVehicle("GLENDALE", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnIngotSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Ingot)
+            {
+                Vehicle vehicle = World.CreateVehicle("INGOT", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnIntruderSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Intruder)
+            {
+                Vehicle vehicle = World.CreateVehicle("INTRUDER", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnOracleSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Oracle)
+            {
+                Vehicle vehicle = World.CreateVehicle("ORACLE", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnOracleMK2Select(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == OracleMK2)
+            {
+                // OracleMK2 spawns "ORACLE2", which is a different model from the "ORACLE" used by
+                // the Oracle handler just above.
+                Vehicle vehicle = World.CreateVehicle("ORACLE2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnPremierSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Premier)
+            {
+                Vehicle vehicle = World.CreateVehicle("PREMIER", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnPrimoSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Primo)
+            {
+                Vehicle vehicle = World.CreateVehicle("PRIMO", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnReginaSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Regina)
+            {
+                Vehicle vehicle = World.CreateVehicle("REGINA", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnRomeroHearseSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == RomeroHearse)
+            {
+                Vehicle vehicle = World.CreateVehicle("ROMEROHEARSE", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnSchafterSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Schafter)
+            {
+                Vehicle vehicle = World.CreateVehicle("SCHAFTER", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnStanierTaxiSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == StanierTaxi)
+            {
+                // StanierTaxi spawns "STANIER2", and the plain Stanier handler below uses
+                // "STANIER". Renaming either entry leaves the spawned model unchanged.
+                Vehicle vehicle = World.CreateVehicle("STANIER2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnStanierSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Stanier)
+            {
+                Vehicle vehicle = World.CreateVehicle("STANIER", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnStratumSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Stratum)
+            {
+                Vehicle vehicle = World.CreateVehicle("STRATUM", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnStretchSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Stretch)
+            {
+                Vehicle vehicle = World.CreateVehicle("STRETCH", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnSuperDiamondSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == SuperDiamond)
+            {
+                Vehicle vehicle = World.CreateVehicle("SUPERDIAMOND", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnSurgeSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Surge)
+            {
+                Vehicle vehicle = World.CreateVehicle("SURGE", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnTailgaterSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Tailgater)
+            {
+                Vehicle vehicle = World.CreateVehicle("TAILGATER", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnWarrenerSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Warrener)
+            {
+                Vehicle vehicle = World.CreateVehicle("WARRENER", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnWashingtonSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Washington)
+            {
+                Vehicle vehicle = World.CreateVehicle("WASHINGTON", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnDinkaBlistaSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == DinkaBlista)
+            {
+                Vehicle vehicle = World.CreateVehicle("DINKABLISTA", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnDilettanteSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Dilettante)
+            {
+                Vehicle vehicle = World.CreateVehicle("DILETTANTE", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnDilettanteMerrySelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == DilettanteMerry)
+            {
+                // DilettanteMerry spawns "DILETTANTE2", and the Dilettante handler above uses
+                // "DILETTANTE". The suffix alone separates the two models.
+                Vehicle vehicle = World.CreateVehicle("DILETTANTE2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnIssiSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Issi)
+            {
+                // Issi spawns the numbered model "ISSI2", and no handler in this set uses a plain
+                // "ISSI".
+                Vehicle vehicle = World.CreateVehicle("ISSI2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnPantoSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Panto)
+            {
+                World.CreateVehicle("PANTO", owner.playerPed.Position);
+            }
+        }
+
+        public void OnPrairieSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Prairie)
+            {
+                Vehicle vehicle = World.CreateVehicle("PRAIRIE", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnRhapsodySelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Rhapsody)
+            {
+                Vehicle vehicle = World.CreateVehicle("RHAPSODY", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnBisonSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Bison)
+            {
+                Vehicle vehicle = World.CreateVehicle("BISON", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnBisoncSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Bisonc)
+            {
+                // Bisonc spawns "BISON2" and Bisonb spawns "BISON3", so the letter at the end of
+                // each field name gives no clue to the model number. Go by the string when editing
+                // these two handlers.
+                Vehicle vehicle = World.CreateVehicle("BISON2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnBisonbSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Bisonb)
+            {
+                Vehicle vehicle = World.CreateVehicle("BISON3", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnBobcatSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Bobcat)
+            {
+                Vehicle vehicle = World.CreateVehicle("BOBCAT", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnRatloaderSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Ratloader)
+            {
+                Vehicle vehicle = World.CreateVehicle("RATLOADER", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnRatloaderrSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Ratloaderr)
+            {
+                // Ratloaderr spawns "RATLOADER2", and the Ratloader handler above uses
+                // "RATLOADER".
+                Vehicle vehicle = World.CreateVehicle("RATLOADER2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnSadlerSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Sadler)
+            {
+                Vehicle vehicle = World.CreateVehicle("SADLER", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnSadlersSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Sadlers)
+            {
+                // Sadlers spawns "SADLER2", and the Sadler handler above uses "SADLER".
+                Vehicle vehicle = World.CreateVehicle("SADLER2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnAirportSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Airport)
+            {
+                // From here on the field names differ from the model names; for example, Airport
+                // spawns "AIRTUG" and Bull spawns "BULLDOZER". To find the handler for a given
+                // vehicle, search for the model string rather than the entry name.
+                Vehicle vehicle = World.CreateVehicle("AIRTUG", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnBullSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Bull)
+            {
+                Vehicle vehicle = World.CreateVehicle("BULLDOZER", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnBusAirportSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == BusAirport)
+            {
+                Vehicle vehicle = World.CreateVehicle("AIRBUS", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnBuscSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Busc)
+            {
+                // Busc, Bust and Busr spawn "BUS", "TOURBUS" and "RENTALBUS" in turn. BusAirport
+                // above uses "AIRBUS", so all four bus handlers give distinct models.
+                Vehicle vehicle = World.CreateVehicle("BUS", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnBustSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Bust)
+            {
+                Vehicle vehicle = World.CreateVehicle("TOURBUS", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnBusrSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Busr)
+            {
+                Vehicle vehicle = World.CreateVehicle("RENTALBUS", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnCadSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Cad)
+            {
+                Vehicle vehicle = World.CreateVehicle("CADDY", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnCoachSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Coach)
+            {
+                Vehicle vehicle = World.CreateVehicle("COACH", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnForSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == For)
+            {
+                Vehicle vehicle = World.CreateVehicle("FORKLIFT", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnTracSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Trac)
+            {
+                // Trac spawns "TRACTOR2" and Tract below spawns plain "TRACTOR", so the shorter
+                // field name does not mean the base model.
+                Vehicle vehicle = World.CreateVehicle("TRACTOR2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnTractSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Tract)
+            {
+                Vehicle vehicle = World.CreateVehicle("TRACTOR", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnTractoeSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Tractoe)
+            {
+                Vehicle vehicle = World.CreateVehicle("TRACTOR3", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnTractoSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Tracto)
+            {
+                Vehicle vehicle = World.CreateVehicle("TRACTOR3", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnTrashSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Trash)
+            {
+                // Trash spawns "TRASHMASTER2" and Tras below spawns plain "TRASHMASTER", so here
+                // too the shorter field name does not mark the base model.
+                Vehicle vehicle = World.CreateVehicle("TRASHMASTER2", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnTrasSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Tras)
+            {
+                Vehicle vehicle = World.CreateVehicle("TRASHMASTER", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnPakistanTractorSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == PakistanTractor)
+            {
+                // "385" is passed as a model name string and converted to a Model by name, not
+                // used as a numeric hash. It must match the name of a vehicle model present in the
+                // game's files, or the create call gives back null.
+                Vehicle vehicle = World.CreateVehicle("385", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnBolanSelect(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == Bolan)
+            {
+                // This handler and the ones after it pass mixed-case or lower-case model names.
+                // These are turned into the game's name hash, which ignores letter case, so
+                // "Bolan" and "BOLAN" name the same model. The spelling itself must still match
+                // the model as it is installed.
+                Vehicle vehicle = World.CreateVehicle("Bolan", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnCd70Select(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == cd70)
+            {
+                // "cd70" and "cd702021" below are two separate model names. The digits are part of
+                // each name and are not parsed, so a model that is installed under one of these
+                // names does not make the other available.
+                Vehicle vehicle = World.CreateVehicle("cd70", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnCd702021Select(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == cd702021)
+            {
+                Vehicle vehicle = World.CreateVehicle("cd702021", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+
+        public void OnCity21Select(UIMenu sender, UIMenuItem item, int index)
+        {
+            if (item == city21)
+            {
+                // "city21" is passed in lower case like the others in this group. Like them, it
+                // depends on a matching vehicle model being present in the game, since these names
+                // are not among the upper-case models used by the earlier handlers.
+                Vehicle vehicle = World.CreateVehicle("city21", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
+            }
+        }
+    }
+}
