@@ -13,6 +13,94 @@ public partial class PakistanMenuV : Script
     private sealed partial class SpawnMenuHandlers
     {
         /// <summary>
+        /// The script whose player the handlers seat in each new vehicle, and whose menu entries
+        /// they compare against.
+        /// </summary>
+        private readonly PakistanMenuV owner;
+
+        public SpawnMenuHandlers(PakistanMenuV owner)
+        {
+            this.owner = owner;
+        }
+
+        UIMenuItem Dubstaf { get { return owner.Dubstaf; } }
+        UIMenuItem Dubsta2 { get { return owner.Dubsta2; } }
+        UIMenuItem FQ2 { get { return owner.FQ2; } }
+        UIMenuItem Granger { get { return owner.Granger; } }
+        UIMenuItem Gresley { get { return owner.Gresley; } }
+        UIMenuItem Habanero { get { return owner.Habanero; } }
+        UIMenuItem HuntleyS { get { return owner.HuntleyS; } }
+        UIMenuItem LandStalker { get { return owner.LandStalker; } }
+        UIMenuItem MesaSnow { get { return owner.MesaSnow; } }
+        UIMenuItem Mesa { get { return owner.Mesa; } }
+        UIMenuItem Patriot { get { return owner.Patriot; } }
+        UIMenuItem Radius { get { return owner.Radius; } }
+        UIMenuItem Rocoto { get { return owner.Rocoto; } }
+        UIMenuItem Seminole { get { return owner.Seminole; } }
+        UIMenuItem Serrano { get { return owner.Serrano; } }
+        UIMenuItem AseaSnow { get { return owner.AseaSnow; } }
+        UIMenuItem Asea { get { return owner.Asea; } }
+        UIMenuItem Asterope { get { return owner.Asterope; } }
+        UIMenuItem EmperorRusty { get { return owner.EmperorRusty; } }
+        UIMenuItem EmperorSnow { get { return owner.EmperorSnow; } }
+        UIMenuItem Emperor { get { return owner.Emperor; } }
+        UIMenuItem Fugitive { get { return owner.Fugitive; } }
+        UIMenuItem Glendale { get { return owner.Glendale; } }
+        UIMenuItem Ingot { get { return owner.Ingot; } }
+        UIMenuItem Intruder { get { return owner.Intruder; } }
+        UIMenuItem Oracle { get { return owner.Oracle; } }
+        UIMenuItem OracleMK2 { get { return owner.OracleMK2; } }
+        UIMenuItem Premier { get { return owner.Premier; } }
+        UIMenuItem Primo { get { return owner.Primo; } }
+        UIMenuItem Regina { get { return owner.Regina; } }
+        UIMenuItem RomeroHearse { get { return owner.RomeroHearse; } }
+        UIMenuItem Schafter { get { return owner.Schafter; } }
+        UIMenuItem StanierTaxi { get { return owner.StanierTaxi; } }
+        UIMenuItem Stanier { get { return owner.Stanier; } }
+        UIMenuItem Stratum { get { return owner.Stratum; } }
+        UIMenuItem Stretch { get { return owner.Stretch; } }
+        UIMenuItem SuperDiamond { get { return owner.SuperDiamond; } }
+        UIMenuItem Surge { get { return owner.Surge; } }
+        UIMenuItem Tailgater { get { return owner.Tailgater; } }
+        UIMenuItem Warrener { get { return owner.Warrener; } }
+        UIMenuItem Washington { get { return owner.Washington; } }
+        UIMenuItem DinkaBlista { get { return owner.DinkaBlista; } }
+        UIMenuItem Dilettante { get { return owner.Dilettante; } }
+        UIMenuItem DilettanteMerry { get { return owner.DilettanteMerry; } }
+        UIMenuItem Issi { get { return owner.Issi; } }
+        UIMenuItem Panto { get { return owner.Panto; } }
+        UIMenuItem Prairie { get { return owner.Prairie; } }
+        UIMenuItem Rhapsody { get { return owner.Rhapsody; } }
+        UIMenuItem Bison { get { return owner.Bison; } }
+        UIMenuItem Bisonc { get { return owner.Bisonc; } }
+        UIMenuItem Bisonb { get { return owner.Bisonb; } }
+        UIMenuItem Bobcat { get { return owner.Bobcat; } }
+        UIMenuItem Ratloader { get { return owner.Ratloader; } }
+        UIMenuItem Ratloaderr { get { return owner.Ratloaderr; } }
+        UIMenuItem Sadler { get { return owner.Sadler; } }
+        UIMenuItem Sadlers { get { return owner.Sadlers; } }
+        UIMenuItem Airport { get { return owner.Airport; } }
+        UIMenuItem Bull { get { return owner.Bull; } }
+        UIMenuItem BusAirport { get { return owner.BusAirport; } }
+        UIMenuItem Busc { get { return owner.Busc; } }
+        UIMenuItem Bust { get { return owner.Bust; } }
+        UIMenuItem Busr { get { return owner.Busr; } }
+        UIMenuItem Cad { get { return owner.Cad; } }
+        UIMenuItem Coach { get { return owner.Coach; } }
+        UIMenuItem For { get { return owner.For; } }
+        UIMenuItem Trac { get { return owner.Trac; } }
+        UIMenuItem Tract { get { return owner.Tract; } }
+        UIMenuItem Tractoe { get { return owner.Tractoe; } }
+        UIMenuItem Tracto { get { return owner.Tracto; } }
+        UIMenuItem Trash { get { return owner.Trash; } }
+        UIMenuItem Tras { get { return owner.Tras; } }
+        UIMenuItem PakistanTractor { get { return owner.PakistanTractor; } }
+        UIMenuItem Bolan { get { return owner.Bolan; } }
+        UIMenuItem cd70 { get { return owner.cd70; } }
+        UIMenuItem cd702021 { get { return owner.cd702021; } }
+        UIMenuItem city21 { get { return owner.city21; } }
+
+        /// <summary>
         /// Each handler has the NativeUI item-selected signature and acts only when the chosen item
         /// is its own entry. It never reads index, so it matches by item reference. Reordering or
         /// inserting entries in the menu therefore does not change which vehicle a handler spawns.

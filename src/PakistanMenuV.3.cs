@@ -9,6 +9,9 @@ using NativeUI;
 
 public partial class PakistanMenuV : Script
 {
+    /// <summary>
+    /// NativeUI pool that groups menus so they're processed and drawn together.
+    /// </summary>
     MenuPool _menuPool;
     /// <summary>
     /// Both values are read once, when the script is constructed, and are not refreshed later.
@@ -343,6 +346,9 @@ public partial class PakistanMenuV : Script
                 mainMenu.Visible = !mainMenu.Visible; // Show or hide the menu.
 
         };
+
+        // The Main Mods (F7) and Player Skins (Home) menus keep a pool of their own.
+        MainModsMenu();
 
     
     

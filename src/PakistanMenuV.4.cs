@@ -9,18 +9,32 @@ using NativeUI;
 public partial class PakistanMenuV : Script
 {
    /// <summary>
-   /// Builds the whole menu once, when the script host loads this script. It creates every item,
+   /// Builds the player submenu once, when the script host loads this script. It creates every item,
    /// then attaches one handler per action. Handlers compare the item they receive by reference, so
    /// the caption text plays no part in deciding what runs.
    /// </summary>
-   public PakistanMenuV()
+   public void PlayerMenu(UIMenu mainMenu)
     {
-        // The first argument is the banner title and the second is the subtitle shown under it.
-        UIMenu menu = new UIMenu("Pakistan Menu V", "By Sam Rivers");
-        // ResetKey drops every key bound to Back and to Select, including NativeUI's defaults.
-        // Those controls then respond only to keys bound afterwards with SetKey.
-        menu.ResetKey(UIMenu.MenuControls.Back);
-        menu.ResetKey(UIMenu.MenuControls.Select);
+        UIMenu menu = _menuPool.AddSubMenu(mainMenu, "PlayerMenu");
+        // The player options and toggles come first. Each is created, added and given its handler
+        // from PakistanMenuV.8.cs in one call.
+        FullHealth = AddPlayerItem(menu, "FullHealth", FullHealth_Selected);
+        FullArmor = AddPlayerItem(menu, "FullArmor", FullArmor_Selected);
+        PlayerHandsUp = AddPlayerItem(menu, "PlayerHandsUp", PlayerHandsUp_Selected);
+        RemoveAllMoney = AddPlayerItem(menu, "RemoveAllMoney", RemoveAllMoney_Selected);
+        Add1Dollar = AddPlayerItem(menu, "Add1Dollar", Add1Dollar_Selected);
+        Add100Dollar = AddPlayerItem(menu, "Add100Dollar", Add100Dollar_Selected);
+        Add1000Dollar = AddPlayerItem(menu, "Add1000Dollar", Add1000Dollar_Selected);
+        Add10000Dollar = AddPlayerItem(menu, "Add10000Dollar", Add10000Dollar_Selected);
+        Add100000Dollar = AddPlayerItem(menu, "Add100000Dollar", Add100000Dollar_Selected);
+        Add1000000Dollar = AddPlayerItem(menu, "Add1000000Dollar", Add1000000Dollar_Selected);
+        Add10000000Dollar = AddPlayerItem(menu, "Add10000000Dollar", Add10000000Dollar_Selected);
+        Add100000000Dollar = AddPlayerItem(menu, "Add100000000Dollar", Add100000000Dollar_Selected);
+        Add1000000000Dollar = AddPlayerItem(menu, "Add1000000000Dollar", Add1000000000Dollar_Selected);
+        AddMANYDOLLAR = AddPlayerItem(menu, "AddMANYDOLLAR", AddMANYDOLLAR_Selected);
+        NeverWanted = AddPlayerCheckbox(menu, "NeverWanted", NeverWanted_CheckboxChanged);
+        PlayerInvincible = AddPlayerCheckbox(menu, "PlayerInvincible", PlayerInvincible_CheckboxChanged);
+        PlayerInVisible = AddPlayerCheckbox(menu, "PlayerInVisible", PlayerInVisible_CheckboxChanged);
 
         // Kill Player acts once. Kill Player T installs a kill that repeats every frame; see its
         // handler below.
@@ -146,6 +160,176 @@ public partial class PakistanMenuV : Script
         NativeUI.UIMenuItem A_F_Y_FITNESS_02 = new NativeUI.UIMenuItem("A_F_Y_FITNESS_02");
         NativeUI.UIMenuItem A_F_Y_GENHOT_01 = new NativeUI.UIMenuItem("A_F_Y_GENHOT_01");
         NativeUI.UIMenuItem A_F_Y_GENHOT_01_P = new NativeUI.UIMenuItem("A_F_Y_GENHOT_01_P");
+
+        // Every item above is added in the order it was created, then the models of
+        // PakistanMenuV.8.cs follow, each with its handler.
+        menu.AddItem(PlayerKill);
+        menu.AddItem(PlayerKillk);
+        menu.AddItem(SetWantedLevel);
+        menu.AddItem(NearestPedKill);
+        menu.AddItem(NearestPedFightAgainst);
+        menu.AddItem(NearestPedMakeBodyGuard);
+        menu.AddItem(NearestPedHandsUp);
+        menu.AddItem(NearestPedAimAtPlayer);
+        menu.AddItem(NearestPedCower);
+        menu.AddItem(NearestPedWanderAround);
+        menu.AddItem(A_C_BOAR);
+        menu.AddItem(A_C_CHICKENHAWK);
+        menu.AddItem(A_C_CHIMP);
+        menu.AddItem(A_C_CHOP);
+        menu.AddItem(A_C_CORMORANT);
+        menu.AddItem(A_C_COW);
+        menu.AddItem(A_C_COYOTE);
+        menu.AddItem(A_C_CROW);
+        menu.AddItem(A_C_DEER);
+        menu.AddItem(A_C_FISH);
+        menu.AddItem(A_C_HEN);
+        menu.AddItem(A_C_HUSKY);
+        menu.AddItem(A_C_MTLION);
+        menu.AddItem(A_C_PIG);
+        menu.AddItem(A_C_PIGEON);
+        menu.AddItem(A_C_RAT);
+        menu.AddItem(A_C_RETRIEVER);
+        menu.AddItem(A_C_RHESUS);
+        menu.AddItem(A_C_ROTTWEILER);
+        menu.AddItem(A_C_SEAGULL);
+        menu.AddItem(A_C_SHARKTIGER);
+        menu.AddItem(A_C_SHEPHERD);
+        menu.AddItem(A_F_M_BEACH_01);
+        menu.AddItem(A_F_M_BEACH_01_P);
+        menu.AddItem(A_F_M_BEVHILLS_01_P);
+        menu.AddItem(A_F_M_BEVHILLS_01);
+        menu.AddItem(A_F_M_BEVHILLS_02);
+        menu.AddItem(A_F_M_BEVHILLS_02_P);
+        menu.AddItem(A_F_M_BODYBUILD_01);
+        menu.AddItem(A_F_M_BODYBUILD_01_P);
+        menu.AddItem(A_F_M_BUSINESS_02);
+        menu.AddItem(A_F_M_BUSINESS_02_P);
+        menu.AddItem(A_F_M_DOWNTOWN_01);
+        menu.AddItem(A_F_M_EASTSA_01);
+        menu.AddItem(A_F_M_EASTSA_01_P);
+        menu.AddItem(A_F_M_EASTSA_02);
+        menu.AddItem(A_F_M_EASTSA_02_P);
+        menu.AddItem(A_F_M_FATBLA_01);
+        menu.AddItem(A_F_M_FATBLA_01_P);
+        menu.AddItem(A_F_M_FATCULT_01);
+        menu.AddItem(A_F_M_FATCULT_01_P);
+        menu.AddItem(A_F_M_FATWHITE_01);
+        menu.AddItem(A_F_M_FATWHITE_01_P);
+        menu.AddItem(A_F_M_KTOWN_01);
+        menu.AddItem(A_F_M_KTOWN_01_P);
+        menu.AddItem(A_F_M_KTOWN_02);
+        menu.AddItem(A_F_M_KTOWN_02_P);
+        menu.AddItem(A_F_M_PROLHOST_01);
+        menu.AddItem(A_F_M_SALTON_01);
+        menu.AddItem(A_F_M_SALTON_01_P);
+        menu.AddItem(A_F_M_SKIDROW_01);
+        menu.AddItem(A_F_M_SOUCENTMC_01);
+        menu.AddItem(A_F_M_SOUCENTMC_01_P);
+        menu.AddItem(A_F_M_SOUCENT_01);
+        menu.AddItem(A_F_M_SOUCENT_01_P);
+        menu.AddItem(A_F_M_SOUCENT_02);
+        menu.AddItem(A_F_M_SOUCENT_02_P);
+        menu.AddItem(A_F_M_TOURIST_01);
+        menu.AddItem(A_F_M_TOURIST_01_P);
+        menu.AddItem(A_F_M_TRAMPBEAC_01);
+        menu.AddItem(A_F_M_TRAMPBEAC_01_P);
+        menu.AddItem(A_F_M_TRAMP_01);
+        menu.AddItem(A_F_M_TRAMP_01_P);
+        menu.AddItem(A_F_O_GENSTREET_01);
+        menu.AddItem(A_F_O_GENSTREET_01_P);
+        menu.AddItem(A_F_O_INDIAN_01);
+        menu.AddItem(A_F_O_KTOWN_01);
+        menu.AddItem(A_F_O_SALTON_01_P2);
+        menu.AddItem(A_F_O_SALTON_01);
+        menu.AddItem(A_F_O_SALTON_01_P);
+        menu.AddItem(A_F_O_SOUCENT_02);
+        menu.AddItem(A_F_O_SOUCENT_02_P);
+        menu.AddItem(A_F_Y_BEACH_01);
+        menu.AddItem(A_F_Y_BEACH_01_P);
+        menu.AddItem(A_F_Y_BEVHILLS_01);
+        menu.AddItem(A_F_Y_BEVHILLS_01_P);
+        menu.AddItem(A_F_Y_BEVHILLS_02);
+        menu.AddItem(A_F_Y_BEVHILLS_02_P);
+        menu.AddItem(A_F_Y_BEVHILLS_03);
+        menu.AddItem(A_F_Y_BEVHILLS_03_P);
+        menu.AddItem(A_F_Y_BEVHILLS_04);
+        menu.AddItem(A_F_Y_BEVHILLS_04_P);
+        menu.AddItem(A_F_Y_BUSINESS_01);
+        menu.AddItem(A_F_Y_BUSINESS_01_P);
+        menu.AddItem(A_F_Y_BUSINESS_02);
+        menu.AddItem(A_F_Y_BUSINESS_02_P);
+        menu.AddItem(A_F_Y_BUSINESS_03);
+        menu.AddItem(A_F_Y_BUSINESS_03_P);
+        menu.AddItem(A_F_Y_BUSINESS_04);
+        menu.AddItem(A_F_Y_BUSINESS_04_P);
+        menu.AddItem(A_F_Y_EASTSA_01);
+        menu.AddItem(A_F_Y_EASTSA_01_P);
+        menu.AddItem(A_F_Y_EASTSA_02);
+        menu.AddItem(A_F_Y_EASTSA_02_P);
+        menu.AddItem(A_F_Y_EASTSA_03);
+        menu.AddItem(A_F_Y_EASTSA_03_P);
+        menu.AddItem(A_F_Y_EPSILON_01);
+        menu.AddItem(A_F_Y_FITNESS_01);
+        menu.AddItem(A_F_Y_FITNESS_02);
+        menu.AddItem(A_F_Y_GENHOT_01);
+        menu.AddItem(A_F_Y_GENHOT_01_P);
+        U_F_M_MIRANDA = AddPlayerItem(menu, "U_F_M_MIRANDA", U_F_M_MIRANDA_Selected);
+        U_F_M_PROMOURN_01 = AddPlayerItem(menu, "U_F_M_PROMOURN_01", U_F_M_PROMOURN_01_Selected);
+        U_F_O_MOVIESTAR = AddPlayerItem(menu, "U_F_O_MOVIESTAR", U_F_O_MOVIESTAR_Selected);
+        U_F_O_PROLHOST_01 = AddPlayerItem(menu, "U_F_O_PROLHOST_01", U_F_O_PROLHOST_01_Selected);
+        U_F_Y_BIKERCHIC = AddPlayerItem(menu, "U_F_Y_BIKERCHIC", U_F_Y_BIKERCHIC_Selected);
+        U_F_Y_COMJANE = AddPlayerItem(menu, "U_F_Y_COMJANE", U_F_Y_COMJANE_Selected);
+        U_F_Y_CORPSE_02 = AddPlayerItem(menu, "U_F_Y_CORPSE_02", U_F_Y_CORPSE_02_Selected);
+        U_F_Y_HOTPOSH_01 = AddPlayerItem(menu, "U_F_Y_HOTPOSH_01", U_F_Y_HOTPOSH_01_Selected);
+        U_F_Y_JEWELASS_01 = AddPlayerItem(menu, "U_F_Y_JEWELASS_01", U_F_Y_JEWELASS_01_Selected);
+        U_F_Y_MISTRESS = AddPlayerItem(menu, "U_F_Y_MISTRESS", U_F_Y_MISTRESS_Selected);
+        U_F_Y_POPPYMICH = AddPlayerItem(menu, "U_F_Y_POPPYMICH", U_F_Y_POPPYMICH_Selected);
+        U_F_Y_PRINCESS = AddPlayerItem(menu, "U_F_Y_PRINCESS", U_F_Y_PRINCESS_Selected);
+        U_M_M_ALDINAPOLI = AddPlayerItem(menu, "U_M_M_ALDINAPOLI", U_M_M_ALDINAPOLI_Selected);
+        U_M_M_BANKMAN = AddPlayerItem(menu, "U_M_M_BANKMAN", U_M_M_BANKMAN_Selected);
+        U_M_M_BIKEHIRE_01 = AddPlayerItem(menu, "U_M_M_BIKEHIRE_01", U_M_M_BIKEHIRE_01_Selected);
+        U_M_M_FIBARCHITECT = AddPlayerItem(menu, "U_M_M_FIBARCHITECT", U_M_M_FIBARCHITECT_Selected);
+        U_M_M_FILMDIRECTOR = AddPlayerItem(menu, "U_M_M_FILMDIRECTOR", U_M_M_FILMDIRECTOR_Selected);
+        U_M_M_GLENSTANK_01 = AddPlayerItem(menu, "U_M_M_GLENSTANK_01", U_M_M_GLENSTANK_01_Selected);
+        U_M_M_GRIFF_01 = AddPlayerItem(menu, "U_M_M_GRIFF_01", U_M_M_GRIFF_01_Selected);
+        U_M_M_JESUS_01 = AddPlayerItem(menu, "U_M_M_JESUS_01", U_M_M_JESUS_01_Selected);
+        U_M_M_JEWELSEC_01 = AddPlayerItem(menu, "U_M_M_JEWELSEC_01", U_M_M_JEWELSEC_01_Selected);
+        U_M_M_JEWELTHIEF = AddPlayerItem(menu, "U_M_M_JEWELTHIEF", U_M_M_JEWELTHIEF_Selected);
+        U_M_M_MARKFOST = AddPlayerItem(menu, "U_M_M_MARKFOST", U_M_M_MARKFOST_Selected);
+        U_M_M_PARTYTARGET = AddPlayerItem(menu, "U_M_M_PARTYTARGET", U_M_M_PARTYTARGET_Selected);
+        U_M_M_PROLSEC_01 = AddPlayerItem(menu, "U_M_M_PROLSEC_01", U_M_M_PROLSEC_01_Selected);
+        U_M_M_PROMOURN_01 = AddPlayerItem(menu, "U_M_M_PROMOURN_01", U_M_M_PROMOURN_01_Selected);
+        U_M_M_RIVALPAP = AddPlayerItem(menu, "U_M_M_RIVALPAP", U_M_M_RIVALPAP_Selected);
+        U_M_M_SPYACTOR = AddPlayerItem(menu, "U_M_M_SPYACTOR", U_M_M_SPYACTOR_Selected);
+        U_M_M_WILLYFIST = AddPlayerItem(menu, "U_M_M_WILLYFIST", U_M_M_WILLYFIST_Selected);
+        U_M_O_FINGURU_01 = AddPlayerItem(menu, "U_M_O_FINGURU_01", U_M_O_FINGURU_01_Selected);
+        U_M_O_TAPHILLBILLY = AddPlayerItem(menu, "U_M_O_TAPHILLBILLY", U_M_O_TAPHILLBILLY_Selected);
+        U_M_O_TRAMP_01 = AddPlayerItem(menu, "U_M_O_TRAMP_01", U_M_O_TRAMP_01_Selected);
+        U_M_Y_ABNER = AddPlayerItem(menu, "U_M_Y_ABNER", U_M_Y_ABNER_Selected);
+        U_M_Y_ANTONB = AddPlayerItem(menu, "U_M_Y_ANTONB", U_M_Y_ANTONB_Selected);
+        U_M_Y_BABYD = AddPlayerItem(menu, "U_M_Y_BABYD", U_M_Y_BABYD_Selected);
+        U_M_Y_BAYGOR = AddPlayerItem(menu, "U_M_Y_BAYGOR", U_M_Y_BAYGOR_Selected);
+        U_M_Y_BURGERDRUG_01 = AddPlayerItem(menu, "U_M_Y_BURGERDRUG_01", U_M_Y_BURGERDRUG_01_Selected);
+        U_M_Y_CHIP = AddPlayerItem(menu, "U_M_Y_CHIP", U_M_Y_CHIP_Selected);
+        U_M_Y_CYCLIST_01 = AddPlayerItem(menu, "U_M_Y_CYCLIST_01", U_M_Y_CYCLIST_01_Selected);
+        U_M_Y_FIBMUGGER_01 = AddPlayerItem(menu, "U_M_Y_FIBMUGGER_01", U_M_Y_FIBMUGGER_01_Selected);
+        U_M_Y_GUIDO_01 = AddPlayerItem(menu, "U_M_Y_GUIDO_01", U_M_Y_GUIDO_01_Selected);
+        U_M_Y_GUNVEND_01 = AddPlayerItem(menu, "U_M_Y_GUNVEND_01", U_M_Y_GUNVEND_01_Selected);
+        U_M_Y_HIPPIE_01 = AddPlayerItem(menu, "U_M_Y_HIPPIE_01", U_M_Y_HIPPIE_01_Selected);
+        U_M_Y_IMPORAGE = AddPlayerItem(menu, "U_M_Y_IMPORAGE", U_M_Y_IMPORAGE_Selected);
+        U_M_Y_JUSTIN = AddPlayerItem(menu, "U_M_Y_JUSTIN", U_M_Y_JUSTIN_Selected);
+        U_M_Y_MANI = AddPlayerItem(menu, "U_M_Y_MANI", U_M_Y_MANI_Selected);
+        U_M_Y_MILITARYBUM = AddPlayerItem(menu, "U_M_Y_MILITARYBUM", U_M_Y_MILITARYBUM_Selected);
+        U_M_Y_PAPARAZZI = AddPlayerItem(menu, "U_M_Y_PAPARAZZI", U_M_Y_PAPARAZZI_Selected);
+        U_M_Y_PARTY_01 = AddPlayerItem(menu, "U_M_Y_PARTY_01", U_M_Y_PARTY_01_Selected);
+        U_M_Y_POGO_01 = AddPlayerItem(menu, "U_M_Y_POGO_01", U_M_Y_POGO_01_Selected);
+        U_M_Y_PRISONER_01 = AddPlayerItem(menu, "U_M_Y_PRISONER_01", U_M_Y_PRISONER_01_Selected);
+        U_M_Y_RSRANGER_01 = AddPlayerItem(menu, "U_M_Y_RSRANGER_01", U_M_Y_RSRANGER_01_Selected);
+        U_M_Y_SBIKE = AddPlayerItem(menu, "U_M_Y_SBIKE", U_M_Y_SBIKE_Selected);
+        U_M_Y_STAGGRM_01 = AddPlayerItem(menu, "U_M_Y_STAGGRM_01", U_M_Y_STAGGRM_01_Selected);
+        U_M_Y_TATTOO_01 = AddPlayerItem(menu, "U_M_Y_TATTOO_01", U_M_Y_TATTOO_01_Selected);
+        U_M_Y_ZOMBIE_01 = AddPlayerItem(menu, "U_M_Y_ZOMBIE_01", U_M_Y_ZOMBIE_01_Selected);
 
         // OnListChange fires as the player steps left or right through the list, not on Select, so
         // the wanted level follows each step. Moving from 2 to 5 passes through 3 and 4 on the

@@ -5,8 +5,13 @@ using GTA.Native;
 using GTA.Math;
 using NativeUI;
 
-public partial class PakistanMenuV : Script
+public class ModKit : Script
 {
+    MenuPool _menuPool = new MenuPool();
+    UIMenu _mainMenu;
+    UIMenu _pedsMenu;
+    UIMenu _playerMenu;
+    UIMenu _gangMenu;
 
 
     /// <summary>
@@ -14,7 +19,7 @@ public partial class PakistanMenuV : Script
     /// handler is created here, so the lists cannot change while the game is running. The key and
     /// tick events are hooked only at the very end, after all menus exist.
     /// </summary>
-    public PakistanMenuV()
+    public ModKit()
     {
 
         // The ~b~ prefix is a game text colour code that tints the rest of the subtitle blue. Any
@@ -662,5 +667,23 @@ public partial class PakistanMenuV : Script
         // Hooks the per-tick event to Update, which runs repeatedly for as long as the script is
         // loaded. Like the key hook, it is attached only once all menus exist.
         Tick += new EventHandler(Update);
+    }
+
+    /// <summary>
+    /// F10 opens the main menu only while none of this script's menus is open; closing goes
+    /// through the menus' own back control.
+    /// </summary>
+    void KeysDown(object sender, KeyEventArgs e)
+    {
+        if (e.KeyCode == Keys.F10 && !_menuPool.IsAnyMenuOpen())
+            _mainMenu.Visible = !_mainMenu.Visible;
+    }
+
+    /// <summary>
+    /// Draws the open menu and handles its input; it has to run on every tick.
+    /// </summary>
+    void Update(object sender, EventArgs e)
+    {
+        _menuPool.ProcessMenus();
     }
 }

@@ -6,6 +6,130 @@ public partial class PakistanMenuV : Script
 {
     private sealed partial class PedModelHandlers
     {
+        // The entries of the Player Skins menu, in menu order; OblaviaSkins adds them and
+        // subscribes the handlers below.
+        public readonly UIMenuItem G_M_Y_MEXGOON_03 = new UIMenuItem("G_M_Y_MEXGOON_03");
+        public readonly UIMenuItem G_M_Y_POLOGOON_01 = new UIMenuItem("G_M_Y_POLOGOON_01");
+        public readonly UIMenuItem G_M_Y_POLOGOON_02 = new UIMenuItem("G_M_Y_POLOGOON_02");
+        public readonly UIMenuItem G_M_Y_SALVABOSS_01 = new UIMenuItem("G_M_Y_SALVABOSS_01");
+        public readonly UIMenuItem G_M_Y_SALVAGOON_01 = new UIMenuItem("G_M_Y_SALVAGOON_01");
+        public readonly UIMenuItem G_M_Y_SALVAGOON_02 = new UIMenuItem("G_M_Y_SALVAGOON_02");
+        public readonly UIMenuItem G_M_Y_SALVAGOON_03 = new UIMenuItem("G_M_Y_SALVAGOON_03");
+        public readonly UIMenuItem G_M_Y_STRPUNK_01 = new UIMenuItem("G_M_Y_STRPUNK_01");
+        public readonly UIMenuItem G_M_Y_STRPUNK_02 = new UIMenuItem("G_M_Y_STRPUNK_02");
+        public readonly UIMenuItem G_F_Y_BALLAS_01 = new UIMenuItem("G_F_Y_BALLAS_01");
+        public readonly UIMenuItem G_F_Y_FAMILIES_01 = new UIMenuItem("G_F_Y_FAMILIES_01");
+        public readonly UIMenuItem G_F_Y_LOST_01 = new UIMenuItem("G_F_Y_LOST_01");
+        public readonly UIMenuItem G_F_Y_VAGOS_01 = new UIMenuItem("G_F_Y_VAGOS_01");
+        public readonly UIMenuItem IG_ABIGAIL = new UIMenuItem("IG_ABIGAIL");
+        public readonly UIMenuItem IG_AMANDATOWNLEY = new UIMenuItem("IG_AMANDATOWNLEY");
+        public readonly UIMenuItem IG_ANDREAS = new UIMenuItem("IG_ANDREAS");
+        public readonly UIMenuItem IG_ASHLEY = new UIMenuItem("IG_ASHLEY");
+        public readonly UIMenuItem IG_BALLASOG = new UIMenuItem("IG_BALLASOG");
+        public readonly UIMenuItem IG_BANKMAN = new UIMenuItem("IG_BANKMAN");
+        public readonly UIMenuItem IG_BARRY = new UIMenuItem("IG_BARRY");
+        public readonly UIMenuItem IG_BESTMEN = new UIMenuItem("IG_BESTMEN");
+        public readonly UIMenuItem IG_BEVERLY = new UIMenuItem("IG_BEVERLY");
+        public readonly UIMenuItem IG_BRAD = new UIMenuItem("IG_BRAD");
+        public readonly UIMenuItem IG_BRIDE = new UIMenuItem("IG_BRIDE");
+        public readonly UIMenuItem IG_CAR3GUY1 = new UIMenuItem("IG_CAR3GUY1");
+        public readonly UIMenuItem IG_CAR3GUY2 = new UIMenuItem("IG_CAR3GUY2");
+        public readonly UIMenuItem IG_CASEY = new UIMenuItem("IG_CASEY");
+        public readonly UIMenuItem IG_CHEF = new UIMenuItem("IG_CHEF");
+        public readonly UIMenuItem IG_CHENGSR = new UIMenuItem("IG_CHENGSR");
+        public readonly UIMenuItem IG_CHRISFORMAGE = new UIMenuItem("IG_CHRISFORMAGE");
+        public readonly UIMenuItem IG_CLAYPAIN = new UIMenuItem("IG_CLAYPAIN");
+        public readonly UIMenuItem IG_CLETUS = new UIMenuItem("IG_CLETUS");
+        public readonly UIMenuItem IG_DALE = new UIMenuItem("IG_DALE");
+        public readonly UIMenuItem IG_DAVENORTON = new UIMenuItem("IG_DAVENORTON");
+        public readonly UIMenuItem IG_DENISE = new UIMenuItem("IG_DENISE");
+        public readonly UIMenuItem IG_DEVIN = new UIMenuItem("IG_DEVIN");
+        public readonly UIMenuItem IG_DOM = new UIMenuItem("IG_DOM");
+        public readonly UIMenuItem IG_DREYFUSS = new UIMenuItem("IG_DREYFUSS");
+        public readonly UIMenuItem IG_DRFRIEDLANDER = new UIMenuItem("IG_DRFRIEDLANDER");
+        public readonly UIMenuItem IG_FABIEN = new UIMenuItem("IG_FABIEN");
+        public readonly UIMenuItem IG_FBISUIT_01 = new UIMenuItem("IG_FBISUIT_01");
+        public readonly UIMenuItem IG_FLOYD = new UIMenuItem("IG_FLOYD");
+        public readonly UIMenuItem IG_GROOM = new UIMenuItem("IG_GROOM");
+        public readonly UIMenuItem IG_HAO = new UIMenuItem("IG_HAO");
+        public readonly UIMenuItem IG_HUNTER = new UIMenuItem("IG_HUNTER");
+        public readonly UIMenuItem IG_JANET = new UIMenuItem("IG_JANET");
+        public readonly UIMenuItem IG_JAY_NORRIS = new UIMenuItem("IG_JAY_NORRIS");
+        public readonly UIMenuItem IG_JEWELASS = new UIMenuItem("IG_JEWELASS");
+        public readonly UIMenuItem IG_JIMMYBOSTON = new UIMenuItem("IG_JIMMYBOSTON");
+        public readonly UIMenuItem IG_JIMMYDISANTO = new UIMenuItem("IG_JIMMYDISANTO");
+        public readonly UIMenuItem IG_JOEMINUTEMAN = new UIMenuItem("IG_JOEMINUTEMAN");
+        public readonly UIMenuItem IG_JOHNNYKLEBITZ = new UIMenuItem("IG_JOHNNYKLEBITZ");
+        public readonly UIMenuItem IG_JOSEF = new UIMenuItem("IG_JOSEF");
+        public readonly UIMenuItem IG_JOSH = new UIMenuItem("IG_JOSH");
+        public readonly UIMenuItem IG_KERRYMCINTOSH = new UIMenuItem("IG_KERRYMCINTOSH");
+        public readonly UIMenuItem IG_LAMARDAVIS = new UIMenuItem("IG_LAMARDAVIS");
+        public readonly UIMenuItem IG_LAZLOW = new UIMenuItem("IG_LAZLOW");
+        public readonly UIMenuItem IG_LESTERCREST = new UIMenuItem("IG_LESTERCREST");
+        public readonly UIMenuItem IG_LIFEINVAD_01 = new UIMenuItem("IG_LIFEINVAD_01");
+        public readonly UIMenuItem IG_LIFEINVAD_02 = new UIMenuItem("IG_LIFEINVAD_02");
+        public readonly UIMenuItem IG_MAGENTA = new UIMenuItem("IG_MAGENTA");
+        public readonly UIMenuItem IG_MANUEL = new UIMenuItem("IG_MANUEL");
+        public readonly UIMenuItem IG_MARNIE = new UIMenuItem("IG_MARNIE");
+        public readonly UIMenuItem IG_MAUDE = new UIMenuItem("IG_MAUDE");
+        public readonly UIMenuItem IG_MICHELLE = new UIMenuItem("IG_MICHELLE");
+        public readonly UIMenuItem IG_MILTON = new UIMenuItem("IG_MILTON");
+        public readonly UIMenuItem IG_MOLLY = new UIMenuItem("IG_MOLLY");
+        public readonly UIMenuItem IG_MRK = new UIMenuItem("IG_MRK");
+        public readonly UIMenuItem IG_MRSPHILLIPS = new UIMenuItem("IG_MRSPHILLIPS");
+        public readonly UIMenuItem IG_MRS_THORNHILL = new UIMenuItem("IG_MRS_THORNHILL");
+        public readonly UIMenuItem IG_NATALIA = new UIMenuItem("IG_NATALIA");
+        public readonly UIMenuItem IG_NERVOUSRON = new UIMenuItem("IG_NERVOUSRON");
+        public readonly UIMenuItem IG_OLD_MAN1A = new UIMenuItem("IG_OLD_MAN1A");
+        public readonly UIMenuItem IG_OLD_MAN2 = new UIMenuItem("IG_OLD_MAN2");
+        public readonly UIMenuItem IG_OMEGA = new UIMenuItem("IG_OMEGA");
+        public readonly UIMenuItem IG_ONEIL = new UIMenuItem("IG_ONEIL");
+        public readonly UIMenuItem IG_ORLEANS = new UIMenuItem("IG_ORLEANS");
+        public readonly UIMenuItem IG_ORTEGA = new UIMenuItem("IG_ORTEGA");
+        public readonly UIMenuItem IG_PAPER = new UIMenuItem("IG_PAPER");
+        public readonly UIMenuItem IG_PATRICIA = new UIMenuItem("IG_PATRICIA");
+        public readonly UIMenuItem IG_PRIEST = new UIMenuItem("IG_PRIEST");
+        public readonly UIMenuItem IG_PROLSEC_02 = new UIMenuItem("IG_PROLSEC_02");
+        public readonly UIMenuItem IG_RAMP_GANG = new UIMenuItem("IG_RAMP_GANG");
+        public readonly UIMenuItem IG_RAMP_HIC = new UIMenuItem("IG_RAMP_HIC");
+        public readonly UIMenuItem IG_RAMP_HIPSTER = new UIMenuItem("IG_RAMP_HIPSTER");
+        public readonly UIMenuItem IG_RAMP_MEX = new UIMenuItem("IG_RAMP_MEX");
+        public readonly UIMenuItem IG_ROCCOPELOSI = new UIMenuItem("IG_ROCCOPELOSI");
+        public readonly UIMenuItem IG_RUSSIANDRUNK = new UIMenuItem("IG_RUSSIANDRUNK");
+        public readonly UIMenuItem IG_SCREEN_WRITER = new UIMenuItem("IG_SCREEN_WRITER");
+        public readonly UIMenuItem IG_SIEMONYETARIAN = new UIMenuItem("IG_SIEMONYETARIAN");
+        public readonly UIMenuItem IG_SOLOMON = new UIMenuItem("IG_SOLOMON");
+        public readonly UIMenuItem IG_STEVEHAINS = new UIMenuItem("IG_STEVEHAINS");
+        public readonly UIMenuItem IG_STRETCH = new UIMenuItem("IG_STRETCH");
+        public readonly UIMenuItem IG_TALINA = new UIMenuItem("IG_TALINA");
+        public readonly UIMenuItem IG_TANISHA = new UIMenuItem("IG_TANISHA");
+        public readonly UIMenuItem IG_TAOCHENG = new UIMenuItem("IG_TAOCHENG");
+        public readonly UIMenuItem IG_TAOSTRANSLATOR = new UIMenuItem("IG_TAOSTRANSLATOR");
+        public readonly UIMenuItem IG_TENNISCOACH = new UIMenuItem("IG_TENNISCOACH");
+        public readonly UIMenuItem IG_TERRY = new UIMenuItem("IG_TERRY");
+        public readonly UIMenuItem IG_TOMEPSILON = new UIMenuItem("IG_TOMEPSILON");
+        public readonly UIMenuItem IG_TONYA = new UIMenuItem("IG_TONYA");
+        public readonly UIMenuItem IG_TRACYDISANTO = new UIMenuItem("IG_TRACYDISANTO");
+        public readonly UIMenuItem IG_TRAFFICWARDEN = new UIMenuItem("IG_TRAFFICWARDEN");
+        public readonly UIMenuItem IG_TYLERDIX = new UIMenuItem("IG_TYLERDIX");
+        public readonly UIMenuItem IG_WADE = new UIMenuItem("IG_WADE");
+        public readonly UIMenuItem IG_ZIMBOR = new UIMenuItem("IG_ZIMBOR");
+        public readonly UIMenuItem MP_F_DEADHOOKER = new UIMenuItem("MP_F_DEADHOOKER");
+        public readonly UIMenuItem MP_F_FREEMODE_01 = new UIMenuItem("MP_F_FREEMODE_01");
+        public readonly UIMenuItem MP_F_MISTY_01 = new UIMenuItem("MP_F_MISTY_01");
+        public readonly UIMenuItem MP_F_STRIPPERLITE = new UIMenuItem("MP_F_STRIPPERLITE");
+        public readonly UIMenuItem MP_G_M_PROS_01 = new UIMenuItem("MP_G_M_PROS_01");
+        public readonly UIMenuItem MP_HEADTARGETS = new UIMenuItem("MP_HEADTARGETS");
+        public readonly UIMenuItem MP_M_CLAUDE_01 = new UIMenuItem("MP_M_CLAUDE_01");
+        public readonly UIMenuItem MP_M_EXARMY_01 = new UIMenuItem("MP_M_EXARMY_01");
+        public readonly UIMenuItem MP_M_FAMDD_01 = new UIMenuItem("MP_M_FAMDD_01");
+        public readonly UIMenuItem MP_M_FIBSEC_01 = new UIMenuItem("MP_M_FIBSEC_01");
+        public readonly UIMenuItem MP_M_FREEMODE_01 = new UIMenuItem("MP_M_FREEMODE_01");
+        public readonly UIMenuItem MP_M_NIKO_01 = new UIMenuItem("MP_M_NIKO_01");
+        public readonly UIMenuItem MP_M_SHOPKEEP_01 = new UIMenuItem("MP_M_SHOPKEEP_01");
+        public readonly UIMenuItem MP_S_M_ARMOURED_01 = new UIMenuItem("MP_S_M_ARMOURED_01");
+        public readonly UIMenuItem S_F_M_FEMBARBER = new UIMenuItem("S_F_M_FEMBARBER");
+
         /// <summary>
         /// Handler for one menu entry. Its signature matches NativeUI's item-select event, so it
         /// can be subscribed to UIMenu.OnItemSelect. sender is the menu, item is the entry that was
@@ -109,7 +233,7 @@ public partial class PakistanMenuV : Script
         {
             if (item == G_F_Y_VAGOS_01)
             {
-                Game.Player.ChangeModel("G_M_Y_KOREAN_01");
+                Game.Player.ChangeModel("G_F_Y_VAGOS_01");
             }
         }
         public void Select_IG_ABIGAIL(NativeUI.UIMenu sender, NativeUI.UIMenuItem item, int index)

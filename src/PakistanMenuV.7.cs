@@ -7,7 +7,11 @@ using NativeUI;
 
 public partial class PakistanMenuV : Script
 {
-	public PakistanMenuV()
+	/// <summary>
+	/// Builds the Main Mods menu and the Player Skins menu in a pool of their own, with F7 and Home
+	/// as their keys. The main script's constructor calls it once.
+	/// </summary>
+	public void MainModsMenu()
 	{
 			// Create and fill a new UIMenu
 			UIMenu MainMenu = new UIMenu("Pakistan Menu", "Main Menu");
@@ -149,6 +153,120 @@ public partial class PakistanMenuV : Script
 
 	private sealed partial class SkinSelection
 	{
+		// The entries that follow those of PedModelHandlers in the Player Skins menu.
+		public readonly UIMenuItem S_F_M_MAID_01 = new UIMenuItem("S_F_M_MAID_01");
+		public readonly UIMenuItem S_F_M_SHOP_HIGH = new UIMenuItem("S_F_M_SHOP_HIGH");
+		public readonly UIMenuItem S_F_M_SWEATSHOP_01 = new UIMenuItem("S_F_M_SWEATSHOP_01");
+		public readonly UIMenuItem S_F_Y_AIRHOSTESS_01 = new UIMenuItem("S_F_Y_AIRHOSTESS_01");
+		public readonly UIMenuItem S_F_Y_BARTENDER_01 = new UIMenuItem("S_F_Y_BARTENDER_01");
+		public readonly UIMenuItem S_F_Y_BAYWATCH_01 = new UIMenuItem("S_F_Y_BAYWATCH_01");
+		public readonly UIMenuItem S_F_Y_COP_01 = new UIMenuItem("S_F_Y_COP_01");
+		public readonly UIMenuItem S_F_Y_FACTORY_01 = new UIMenuItem("S_F_Y_FACTORY_01");
+		public readonly UIMenuItem S_F_Y_HOOKER_01 = new UIMenuItem("S_F_Y_HOOKER_01");
+		public readonly UIMenuItem S_F_Y_HOOKER_02 = new UIMenuItem("S_F_Y_HOOKER_02");
+		public readonly UIMenuItem S_F_Y_HOOKER_03 = new UIMenuItem("S_F_Y_HOOKER_03");
+		public readonly UIMenuItem S_F_Y_MIGRANT_01 = new UIMenuItem("S_F_Y_MIGRANT_01");
+		public readonly UIMenuItem S_F_Y_MOVPREM_01 = new UIMenuItem("S_F_Y_MOVPREM_01");
+		public readonly UIMenuItem S_F_Y_RANGER_01 = new UIMenuItem("S_F_Y_RANGER_01");
+		public readonly UIMenuItem S_F_Y_SCRUBS_01 = new UIMenuItem("S_F_Y_SCRUBS_01");
+		public readonly UIMenuItem S_F_Y_SHERIFF_01 = new UIMenuItem("S_F_Y_SHERIFF_01");
+		public readonly UIMenuItem S_F_Y_SHOP_LOW = new UIMenuItem("S_F_Y_SHOP_LOW");
+		public readonly UIMenuItem S_F_Y_SHOP_MID = new UIMenuItem("S_F_Y_SHOP_MID");
+		public readonly UIMenuItem S_F_Y_STRIPPERLITE = new UIMenuItem("S_F_Y_STRIPPERLITE");
+		public readonly UIMenuItem S_F_Y_STRIPPER_01 = new UIMenuItem("S_F_Y_STRIPPER_01");
+		public readonly UIMenuItem S_F_Y_STRIPPER_02 = new UIMenuItem("S_F_Y_STRIPPER_02");
+		public readonly UIMenuItem S_F_Y_SWEATSHOP_01 = new UIMenuItem("S_F_Y_SWEATSHOP_01");
+		public readonly UIMenuItem S_M_M_AMMUCOUNTRY = new UIMenuItem("S_M_M_AMMUCOUNTRY");
+		public readonly UIMenuItem S_M_M_ARMOURED_01 = new UIMenuItem("S_M_M_ARMOURED_01");
+		public readonly UIMenuItem S_M_M_ARMOURED_02 = new UIMenuItem("S_M_M_ARMOURED_02");
+		public readonly UIMenuItem S_M_M_AUTOSHOP_01 = new UIMenuItem("S_M_M_AUTOSHOP_01");
+		public readonly UIMenuItem S_M_M_AUTOSHOP_02 = new UIMenuItem("S_M_M_AUTOSHOP_02");
+		public readonly UIMenuItem S_M_M_BOUNCER_01 = new UIMenuItem("S_M_M_BOUNCER_01");
+		public readonly UIMenuItem S_M_M_CHEMSEC_01 = new UIMenuItem("S_M_M_CHEMSEC_01");
+		public readonly UIMenuItem S_M_M_CIASEC_01 = new UIMenuItem("S_M_M_CIASEC_01");
+		public readonly UIMenuItem S_M_M_CNTRYBAR_01 = new UIMenuItem("S_M_M_CNTRYBAR_01");
+		public readonly UIMenuItem S_M_M_DOCKWORK_01 = new UIMenuItem("S_M_M_DOCKWORK_01");
+		public readonly UIMenuItem S_M_M_DOCTOR_01 = new UIMenuItem("S_M_M_DOCTOR_01");
+		public readonly UIMenuItem S_M_M_FIBOFFICE_01 = new UIMenuItem("S_M_M_FIBOFFICE_01");
+		public readonly UIMenuItem S_M_M_FIBOFFICE_02 = new UIMenuItem("S_M_M_FIBOFFICE_02");
+		public readonly UIMenuItem S_M_M_GAFFER_01 = new UIMenuItem("S_M_M_GAFFER_01");
+		public readonly UIMenuItem S_M_M_GARDENER_01 = new UIMenuItem("S_M_M_GARDENER_01");
+		public readonly UIMenuItem S_M_M_GENTRANSPORT = new UIMenuItem("S_M_M_GENTRANSPORT");
+		public readonly UIMenuItem S_M_M_HAIRDRESS_01 = new UIMenuItem("S_M_M_HAIRDRESS_01");
+		public readonly UIMenuItem S_M_M_HIGHSEC_01 = new UIMenuItem("S_M_M_HIGHSEC_01");
+		public readonly UIMenuItem S_M_M_HIGHSEC_02 = new UIMenuItem("S_M_M_HIGHSEC_02");
+		public readonly UIMenuItem S_M_M_JANITOR = new UIMenuItem("S_M_M_JANITOR");
+		public readonly UIMenuItem S_M_M_LATHANDY_01 = new UIMenuItem("S_M_M_LATHANDY_01");
+		public readonly UIMenuItem S_M_M_LIFEINVAD_01 = new UIMenuItem("S_M_M_LIFEINVAD_01");
+		public readonly UIMenuItem S_M_M_LINECOOK = new UIMenuItem("S_M_M_LINECOOK");
+		public readonly UIMenuItem S_M_M_LSMETRO_01 = new UIMenuItem("S_M_M_LSMETRO_01");
+		public readonly UIMenuItem S_M_M_MARIACHI_01 = new UIMenuItem("S_M_M_MARIACHI_01");
+		public readonly UIMenuItem S_M_M_MARINE_01 = new UIMenuItem("S_M_M_MARINE_01");
+		public readonly UIMenuItem S_M_M_MARINE_02 = new UIMenuItem("S_M_M_MARINE_02");
+		public readonly UIMenuItem S_M_M_MIGRANT_01 = new UIMenuItem("S_M_M_MIGRANT_01");
+		public readonly UIMenuItem S_M_M_MOVALIEN_01 = new UIMenuItem("S_M_M_MOVALIEN_01");
+		public readonly UIMenuItem S_M_M_MOVPREM_01 = new UIMenuItem("S_M_M_MOVPREM_01");
+		public readonly UIMenuItem S_M_M_MOVSPACE_01 = new UIMenuItem("S_M_M_MOVSPACE_01");
+		public readonly UIMenuItem S_M_M_PARAMEDIC_01 = new UIMenuItem("S_M_M_PARAMEDIC_01");
+		public readonly UIMenuItem S_M_M_PILOT_01 = new UIMenuItem("S_M_M_PILOT_01");
+		public readonly UIMenuItem S_M_M_PILOT_02 = new UIMenuItem("S_M_M_PILOT_02");
+		public readonly UIMenuItem S_M_M_POSTAL_01 = new UIMenuItem("S_M_M_POSTAL_01");
+		public readonly UIMenuItem S_M_M_POSTAL_02 = new UIMenuItem("S_M_M_POSTAL_02");
+		public readonly UIMenuItem S_M_M_PRISGUARD_01 = new UIMenuItem("S_M_M_PRISGUARD_01");
+		public readonly UIMenuItem S_M_M_SCIENTIST_01 = new UIMenuItem("S_M_M_SCIENTIST_01");
+		public readonly UIMenuItem S_M_M_SECURITY_01 = new UIMenuItem("S_M_M_SECURITY_01");
+		public readonly UIMenuItem S_M_M_SNOWCOP_01 = new UIMenuItem("S_M_M_SNOWCOP_01");
+		public readonly UIMenuItem S_M_M_STRPERF_01 = new UIMenuItem("S_M_M_STRPERF_01");
+		public readonly UIMenuItem S_M_M_STRPREACH_01 = new UIMenuItem("S_M_M_STRPREACH_01");
+		public readonly UIMenuItem S_M_M_STRVEND_01 = new UIMenuItem("S_M_M_STRVEND_01");
+		public readonly UIMenuItem S_M_M_TRUCKER_01 = new UIMenuItem("S_M_M_TRUCKER_01");
+		public readonly UIMenuItem S_M_M_UPS_02 = new UIMenuItem("S_M_M_UPS_02");
+		public readonly UIMenuItem S_M_O_BUSKER_01 = new UIMenuItem("S_M_O_BUSKER_01");
+		public readonly UIMenuItem S_M_Y_AIRWORKER = new UIMenuItem("S_M_Y_AIRWORKER");
+		public readonly UIMenuItem S_M_Y_AMMUCITY_01 = new UIMenuItem("S_M_Y_AMMUCITY_01");
+		public readonly UIMenuItem S_M_Y_ARMYMECH_01 = new UIMenuItem("S_M_Y_ARMYMECH_01");
+		public readonly UIMenuItem S_M_Y_AUTOPSY_01 = new UIMenuItem("S_M_Y_AUTOPSY_01");
+		public readonly UIMenuItem S_M_Y_BARMAN_01 = new UIMenuItem("S_M_Y_BARMAN_01");
+		public readonly UIMenuItem S_M_Y_BLACKOPS_01 = new UIMenuItem("S_M_Y_BLACKOPS_01");
+		public readonly UIMenuItem S_M_Y_BLACKOPS_02 = new UIMenuItem("S_M_Y_BLACKOPS_02");
+		public readonly UIMenuItem S_M_Y_BUSBOY_01 = new UIMenuItem("S_M_Y_BUSBOY_01");
+		public readonly UIMenuItem S_M_Y_CHEF_01 = new UIMenuItem("S_M_Y_CHEF_01");
+		public readonly UIMenuItem S_M_Y_CLOWN_01 = new UIMenuItem("S_M_Y_CLOWN_01");
+		public readonly UIMenuItem S_M_Y_CONSTRUCT_01 = new UIMenuItem("S_M_Y_CONSTRUCT_01");
+		public readonly UIMenuItem S_M_Y_CONSTRUCT_02 = new UIMenuItem("S_M_Y_CONSTRUCT_02");
+		public readonly UIMenuItem S_M_Y_COP_01 = new UIMenuItem("S_M_Y_COP_01");
+		public readonly UIMenuItem S_M_Y_DEALER_01 = new UIMenuItem("S_M_Y_DEALER_01");
+		public readonly UIMenuItem S_M_Y_DEVINSEC_01 = new UIMenuItem("S_M_Y_DEVINSEC_01");
+		public readonly UIMenuItem S_M_Y_DOCKWORK_01 = new UIMenuItem("S_M_Y_DOCKWORK_01");
+		public readonly UIMenuItem S_M_Y_DOORMAN_01 = new UIMenuItem("S_M_Y_DOORMAN_01");
+		public readonly UIMenuItem S_M_Y_DWSERVICE_01 = new UIMenuItem("S_M_Y_DWSERVICE_01");
+		public readonly UIMenuItem S_M_Y_DWSERVICE_02 = new UIMenuItem("S_M_Y_DWSERVICE_02");
+		public readonly UIMenuItem S_M_Y_FACTORY_01 = new UIMenuItem("S_M_Y_FACTORY_01");
+		public readonly UIMenuItem S_M_Y_FACTORY_01_P = new UIMenuItem("S_M_Y_FACTORY_01_P");
+		public readonly UIMenuItem S_M_Y_FIREMAN_01 = new UIMenuItem("S_M_Y_FIREMAN_01");
+		public readonly UIMenuItem S_M_Y_GARBAGE = new UIMenuItem("S_M_Y_GARBAGE");
+		public readonly UIMenuItem S_M_Y_GRIP_01 = new UIMenuItem("S_M_Y_GRIP_01");
+		public readonly UIMenuItem S_M_Y_HWAYCOP_01 = new UIMenuItem("S_M_Y_HWAYCOP_01");
+		public readonly UIMenuItem S_M_Y_MARINE_01 = new UIMenuItem("S_M_Y_MARINE_01");
+		public readonly UIMenuItem S_M_Y_MARINE_02 = new UIMenuItem("S_M_Y_MARINE_02");
+		public readonly UIMenuItem S_M_Y_MARINE_03 = new UIMenuItem("S_M_Y_MARINE_03");
+		public readonly UIMenuItem S_M_Y_MIME = new UIMenuItem("S_M_Y_MIME");
+		public readonly UIMenuItem S_M_Y_PESTCONT_01 = new UIMenuItem("S_M_Y_PESTCONT_01");
+		public readonly UIMenuItem S_M_Y_PILOT_01 = new UIMenuItem("S_M_Y_PILOT_01");
+		public readonly UIMenuItem S_M_Y_PRISMUSCL_01 = new UIMenuItem("S_M_Y_PRISMUSCL_01");
+		public readonly UIMenuItem S_M_Y_RANGER_01 = new UIMenuItem("S_M_Y_RANGER_01");
+		public readonly UIMenuItem S_M_Y_ROBBER_01 = new UIMenuItem("S_M_Y_ROBBER_01");
+		public readonly UIMenuItem S_M_Y_SHERIFF_01 = new UIMenuItem("S_M_Y_SHERIFF_01");
+		public readonly UIMenuItem S_M_Y_SHOP_MASK = new UIMenuItem("S_M_Y_SHOP_MASK");
+		public readonly UIMenuItem S_M_Y_STRVEND_01 = new UIMenuItem("S_M_Y_STRVEND_01");
+		public readonly UIMenuItem S_M_Y_SWAT_01 = new UIMenuItem("S_M_Y_SWAT_01");
+		public readonly UIMenuItem S_M_Y_USCG_01 = new UIMenuItem("S_M_Y_USCG_01");
+		public readonly UIMenuItem S_M_Y_VALET_01 = new UIMenuItem("S_M_Y_VALET_01");
+		public readonly UIMenuItem S_M_Y_WAITER_01 = new UIMenuItem("S_M_Y_WAITER_01");
+		public readonly UIMenuItem S_M_Y_WINCLEAN_01 = new UIMenuItem("S_M_Y_WINCLEAN_01");
+		public readonly UIMenuItem S_M_Y_XMECH_01 = new UIMenuItem("S_M_Y_XMECH_01");
+		public readonly UIMenuItem U_F_M_CORPSE_01 = new UIMenuItem("U_F_M_CORPSE_01");
+
 		/// <summary>
 		/// Each Select handler below passes its own item and model name. ChangeSkin acts only when
 		/// the selected item is that handler's item, so many handlers can share one selection event

@@ -5,6 +5,97 @@ using NativeUI;
 
 public partial class PakistanMenuV : Script
 {
+    // The player submenu's own items, created and subscribed in PlayerMenu (PakistanMenuV.4.cs).
+    UIMenuItem U_F_M_MIRANDA;
+    UIMenuItem U_F_M_PROMOURN_01;
+    UIMenuItem U_F_O_MOVIESTAR;
+    UIMenuItem U_F_O_PROLHOST_01;
+    UIMenuItem U_F_Y_BIKERCHIC;
+    UIMenuItem U_F_Y_COMJANE;
+    UIMenuItem U_F_Y_CORPSE_02;
+    UIMenuItem U_F_Y_HOTPOSH_01;
+    UIMenuItem U_F_Y_JEWELASS_01;
+    UIMenuItem U_F_Y_MISTRESS;
+    UIMenuItem U_F_Y_POPPYMICH;
+    UIMenuItem U_F_Y_PRINCESS;
+    UIMenuItem U_M_M_ALDINAPOLI;
+    UIMenuItem U_M_M_BANKMAN;
+    UIMenuItem U_M_M_BIKEHIRE_01;
+    UIMenuItem U_M_M_FIBARCHITECT;
+    UIMenuItem U_M_M_FILMDIRECTOR;
+    UIMenuItem U_M_M_GLENSTANK_01;
+    UIMenuItem U_M_M_GRIFF_01;
+    UIMenuItem U_M_M_JESUS_01;
+    UIMenuItem U_M_M_JEWELSEC_01;
+    UIMenuItem U_M_M_JEWELTHIEF;
+    UIMenuItem U_M_M_MARKFOST;
+    UIMenuItem U_M_M_PARTYTARGET;
+    UIMenuItem U_M_M_PROLSEC_01;
+    UIMenuItem U_M_M_PROMOURN_01;
+    UIMenuItem U_M_M_RIVALPAP;
+    UIMenuItem U_M_M_SPYACTOR;
+    UIMenuItem U_M_M_WILLYFIST;
+    UIMenuItem U_M_O_FINGURU_01;
+    UIMenuItem U_M_O_TAPHILLBILLY;
+    UIMenuItem U_M_O_TRAMP_01;
+    UIMenuItem U_M_Y_ABNER;
+    UIMenuItem U_M_Y_ANTONB;
+    UIMenuItem U_M_Y_BABYD;
+    UIMenuItem U_M_Y_BAYGOR;
+    UIMenuItem U_M_Y_BURGERDRUG_01;
+    UIMenuItem U_M_Y_CHIP;
+    UIMenuItem U_M_Y_CYCLIST_01;
+    UIMenuItem U_M_Y_FIBMUGGER_01;
+    UIMenuItem U_M_Y_GUIDO_01;
+    UIMenuItem U_M_Y_GUNVEND_01;
+    UIMenuItem U_M_Y_HIPPIE_01;
+    UIMenuItem U_M_Y_IMPORAGE;
+    UIMenuItem U_M_Y_JUSTIN;
+    UIMenuItem U_M_Y_MANI;
+    UIMenuItem U_M_Y_MILITARYBUM;
+    UIMenuItem U_M_Y_PAPARAZZI;
+    UIMenuItem U_M_Y_PARTY_01;
+    UIMenuItem U_M_Y_POGO_01;
+    UIMenuItem U_M_Y_PRISONER_01;
+    UIMenuItem U_M_Y_RSRANGER_01;
+    UIMenuItem U_M_Y_SBIKE;
+    UIMenuItem U_M_Y_STAGGRM_01;
+    UIMenuItem U_M_Y_TATTOO_01;
+    UIMenuItem U_M_Y_ZOMBIE_01;
+    UIMenuItem FullHealth;
+    UIMenuItem FullArmor;
+    UIMenuItem PlayerHandsUp;
+    UIMenuItem RemoveAllMoney;
+    UIMenuItem Add1Dollar;
+    UIMenuItem Add100Dollar;
+    UIMenuItem Add1000Dollar;
+    UIMenuItem Add10000Dollar;
+    UIMenuItem Add100000Dollar;
+    UIMenuItem Add1000000Dollar;
+    UIMenuItem Add10000000Dollar;
+    UIMenuItem Add100000000Dollar;
+    UIMenuItem Add1000000000Dollar;
+    UIMenuItem AddMANYDOLLAR;
+    UIMenuCheckboxItem NeverWanted;
+    UIMenuCheckboxItem PlayerInvincible;
+    UIMenuCheckboxItem PlayerInVisible;
+
+    UIMenuItem AddPlayerItem(UIMenu menu, string text, ItemSelectEvent handler)
+    {
+        var item = new UIMenuItem(text);
+        menu.AddItem(item);
+        menu.OnItemSelect += handler;
+        return item;
+    }
+
+    UIMenuCheckboxItem AddPlayerCheckbox(UIMenu menu, string text, ItemCheckboxEvent handler)
+    {
+        var item = new UIMenuCheckboxItem(text, false, "");
+        menu.AddItem(item);
+        menu.OnCheckboxChange += handler;
+        return item;
+    }
+
     /// <summary>
     /// The signature matches NativeUI's item-select event, which a menu raises for whichever of its
     /// items is chosen. The identity check makes the handler act only for its own item, even when

@@ -8,12 +8,12 @@ public partial class PakistanMenuV : Script {
 
 
 	/// <summary>
-	/// The constructor registers one OnItemSelect handler per menu item. Every handler runs on
-	/// every selection, and each compares the selected item with == against its own field. So only
-	/// the handler whose field is the selected item does anything, and the registration order has
-	/// no effect.
+	/// SpawnVehicle registers one OnItemSelect handler per menu item on the menu it is given. Every
+	/// handler runs on every selection, and each compares the selected item with == against its own
+	/// field. So only the handler whose field is the selected item does anything, and the
+	/// registration order has no effect.
 	/// </summary>
-	public PakistanMenuV() {
+	public void SpawnVehicle(UIMenu trainerMenu) {
 
 			// The parameter is named checked_ because checked is a C# keyword and cannot be used
 			// as a plain identifier.
@@ -1432,6 +1432,114 @@ trainerMenu.OnItemSelect += (sender, item, index) => {
 		playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 }
 
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == RapidGT) {
+	var veh = World.CreateVehicle("RAPIDGT",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Schwartzer) {
+	var veh = World.CreateVehicle("SCHWARTZER",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Sultan) {
+	var veh = World.CreateVehicle("SULTAN",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Surano) {
+	var veh = World.CreateVehicle("SURANO",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Casco) {
+	var veh = World.CreateVehicle("CASCO",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == CoquetteClassic) {
+	var veh = World.CreateVehicle("COQUETTE2",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Coquettef) {
+	var veh = World.CreateVehicle("COQUETTE3",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == JB) {
+	var veh = World.CreateVehicle("JB700",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Monroe) {
+	var veh = World.CreateVehicle("MONROE",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Peyote) {
+	var veh = World.CreateVehicle("PEYOTE",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Pigalle) {
+	var veh = World.CreateVehicle("PIGALLE",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Roosevelt) {
+	var veh = World.CreateVehicle("ROOSEVELT",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == StingerGT) {
+	var veh = World.CreateVehicle("StingerGT",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Stinger) {
+	var veh = World.CreateVehicle("Stinger",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Tornadofs) {
+	var veh = World.CreateVehicle("Tornado2",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Tornadhfof) {
+	var veh = World.CreateVehicle("Tornado3",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Tornadoef) {
+	var veh = World.CreateVehicle("Tornado4",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
+};
+trainerMenu.OnItemSelect += (sender, item, index) => {
+if (item == Tornado) {
+	var veh = World.CreateVehicle("Tornado",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
+	}
 };
 }
 /// <summary>

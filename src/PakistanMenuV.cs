@@ -404,761 +404,650 @@ public void VehicleMenu(UIMenu menu)
 		
 
 		
-// From here on, every spawn entry goes through SpawnVehicle on its category menu. The visible
-// order in each list follows the order of AddItem calls.
+// Each category below hands its menu to SpawnVehicle once, so one pick runs one matching handler.
+// SedanCars, CompactCars, PickupVehicle and ServiceVehicle, whose entries all have a method in
+// SpawnMenuHandlers, subscribe that method per entry instead.
+SpawnVehicle(PakistanCars);
+SpawnVehicle(SuperCars);
+SpawnVehicle(SportsCars);
+SpawnVehicle(SportsClassicCars);
+SpawnVehicle(CoupesCars);
+SpawnVehicle(MusclesCars);
+SpawnVehicle(OffroadCars);
+SpawnVehicle(SUVs);
+SpawnVehicle(Motorcycle);
+SpawnVehicle(Bicycle);
+SpawnMenuHandlers spawnHandlers = new SpawnMenuHandlers(this);
+
+// From here on come the spawn entries. The visible order in each list follows the order of
+// AddItem calls.
 Adder = new UIMenuItem("Adder", "");
             SuperCars.AddItem(Adder);
-		    SuperCars.OnItemSelect += SpawnVehicle;
 			
 Bullet = new UIMenuItem("Bullet", "");
             SuperCars.AddItem(Bullet);
-		    SuperCars.OnItemSelect += SpawnVehicle;
 			
 Cheetah = new UIMenuItem("Cheetah", "");
             SuperCars.AddItem(Cheetah);
-		    SuperCars.OnItemSelect += SpawnVehicle;
 			
 EntityXF = new UIMenuItem("EntityXF", "");
             SuperCars.AddItem(EntityXF);
-		    SuperCars.OnItemSelect += SpawnVehicle;
 			
 Infernus = new UIMenuItem("Infernus", "");
             SuperCars.AddItem(Infernus);
-		    SuperCars.OnItemSelect += SpawnVehicle;
 			
 TurismoR = new UIMenuItem("TurismoR", "");
             SuperCars.AddItem(TurismoR);
-		    SuperCars.OnItemSelect += SpawnVehicle;
 			
 Vacca = new UIMenuItem("Vacca", "");
             SuperCars.AddItem(Vacca);
-		    SuperCars.OnItemSelect += SpawnVehicle;
 			
 Voltic = new UIMenuItem("Voltic", "");
             SuperCars.AddItem(Voltic);
-		    SuperCars.OnItemSelect += SpawnVehicle;
 			
 Zentorno = new UIMenuItem("Zentorno", "");
             SuperCars.AddItem(Zentorno);
-		    SuperCars.OnItemSelect += SpawnVehicle;
 			
 			
 // Field names and labels differ for some entries, such as FirstCabrio shown as 9FCabrio. Locate an
 // entry by its label text when matching what the player sees.
 FirstCabrio = new UIMenuItem("9FCabrio", "");
             SportsCars.AddItem(FirstCabrio);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 SecondCabrio  = new UIMenuItem("9F", "");
             SportsCars.AddItem(SecondCabrio);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Alpha  = new UIMenuItem("Alpha", "");
             SportsCars.AddItem(Alpha);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Banshee  = new UIMenuItem("Banshee", "");
             SportsCars.AddItem(Banshee);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 BlistaRace  = new UIMenuItem("Blista(Race)", "");
             SportsCars.AddItem(BlistaRace);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Blista   = new UIMenuItem("Blista", "");
             SportsCars.AddItem(Blista);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 BuffaloSRace   = new UIMenuItem("Buffalo S(Race)", "");
             SportsCars.AddItem(BuffaloSRace);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 BuffaloS   = new UIMenuItem("Buffalo S", "");
             SportsCars.AddItem(BuffaloS);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Buffalo   = new UIMenuItem("Buffalo", "");
             SportsCars.AddItem(Buffalo);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Carbonizzare  = new UIMenuItem("Carbonizzare", "");
             SportsCars.AddItem(Carbonizzare);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Comet   = new UIMenuItem("Comet", "");
             SportsCars.AddItem(Comet);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Coquette = new UIMenuItem("Coquette", "");
             SportsCars.AddItem(Coquette);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Elegy = new UIMenuItem("Elegy", "");
             SportsCars.AddItem(Elegy);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Feltzer  = new UIMenuItem("Feltzer", "");
             SportsCars.AddItem(Feltzer);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 FuroreGT  = new UIMenuItem("Furore GT", "");
             SportsCars.AddItem(FuroreGT);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Fusilade   = new UIMenuItem("Fusilade", "");
             SportsCars.AddItem(Fusilade);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Futo = new UIMenuItem("Futo", "");
             SportsCars.AddItem(Futo);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 JesterF = new UIMenuItem("Jester(Race)", "");
             SportsCars.AddItem(JesterF);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Jester = new UIMenuItem("Jester", "");
             SportsCars.AddItem(Jester);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Khamelion = new UIMenuItem("Khamelion", "");
             SportsCars.AddItem(Khamelion);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 KurumaArmoured = new UIMenuItem("Kuruma(Armoured)", "");
             SportsCars.AddItem(KurumaArmoured);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Kuruma = new UIMenuItem("Kuruma", "");
             SportsCars.AddItem(Kuruma);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 MassacroRace = new UIMenuItem("Massacro(Race)", "");
             SportsCars.AddItem(MassacroRace);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Massacro = new UIMenuItem("Massacro", "");
             SportsCars.AddItem(Massacro);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Penumbra = new UIMenuItem("Penumbra", "");
             SportsCars.AddItem(Penumbra);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 RapidGTCABRIO = new UIMenuItem("RapidGT(CABRIO)", "");
             SportsCars.AddItem(RapidGTCABRIO);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 RapidGT = new UIMenuItem("RapidGT", "");
             SportsCars.AddItem(RapidGT);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Schwartzer = new UIMenuItem("Schwartzer", "");
             SportsCars.AddItem(Schwartzer);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Sultan = new UIMenuItem("Sultan", "");
             SportsCars.AddItem(Sultan);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 Surano = new UIMenuItem("Surano", "");
             SportsCars.AddItem(Surano);
-		    SportsCars.OnItemSelect += SpawnVehicle;
 			
 			
 Casco = new UIMenuItem("Casco", "");
             SportsClassicCars.AddItem(Casco);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 CoquetteClassic = new UIMenuItem("Coquette Classic", "");
             SportsClassicCars.AddItem(CoquetteClassic);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 // The label Coquette also appears in SportsCars, but under a different field, so the two entries
 // are separate items.
 Coquettef = new UIMenuItem("Coquette", "");
             SportsClassicCars.AddItem(Coquettef);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 JB = new UIMenuItem("JB 700", "");
             SportsClassicCars.AddItem(JB);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 Monroe = new UIMenuItem("Monroe", "");
             SportsClassicCars.AddItem(Monroe);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 Peyote = new UIMenuItem("Peyote", "");
             SportsClassicCars.AddItem(Peyote);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 Pigalle = new UIMenuItem("Pigalle", "");
             SportsClassicCars.AddItem(Pigalle);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 Roosevelt = new UIMenuItem("Roosevelt", "");
             SportsClassicCars.AddItem(Roosevelt);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 
             StingerGT = new UIMenuItem("Stinger GT", "");
             SportsClassicCars.AddItem(StingerGT);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 Stinger = new UIMenuItem("Stinger", "");
             SportsClassicCars.AddItem(Stinger);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 Tornadofs = new UIMenuItem("Tornado(Rusty)", "");
             SportsClassicCars.AddItem(Tornadofs);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 Tornadhfof = new UIMenuItem("Tornado Cabrio(Rusty)", "");
             SportsClassicCars.AddItem(Tornadhfof);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 Tornadoef = new UIMenuItem("Tornado Cabrio", "");
             SportsClassicCars.AddItem(Tornadoef);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 Tornado = new UIMenuItem("Tornado", "");
             SportsClassicCars.AddItem(Tornado);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 ZTYPE = new UIMenuItem("Z-TYPE", "");
             SportsClassicCars.AddItem(ZTYPE);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 
 Manana   = new UIMenuItem("Manana", "");
             SportsClassicCars.AddItem(Manana);
-		    SportsClassicCars.OnItemSelect += SpawnVehicle;
 			
 Cognoscenti = new UIMenuItem("Cognoscenti", "");
             CoupesCars.AddItem(Cognoscenti);
-		    CoupesCars.OnItemSelect += SpawnVehicle;
 			
 Exemplar   = new UIMenuItem("Exemplar", "");
             CoupesCars.AddItem(Exemplar);
-		    CoupesCars.OnItemSelect += SpawnVehicle;
 			
 F620  = new UIMenuItem("F620", "");
             CoupesCars.AddItem(F620);
-		    CoupesCars.OnItemSelect += SpawnVehicle;
 			
 FelonGT = new UIMenuItem("Felon GT", "");
             CoupesCars.AddItem(FelonGT);
-		    CoupesCars.OnItemSelect += SpawnVehicle;
 			
 Felon = new UIMenuItem("Felon", "");
             CoupesCars.AddItem(Felon);
-		    CoupesCars.OnItemSelect += SpawnVehicle;
 			
 Jackal = new UIMenuItem("Jackal", "");
             CoupesCars.AddItem(Jackal);
-		    CoupesCars.OnItemSelect += SpawnVehicle;
 			
 SentinelXS = new UIMenuItem("Sentinel XS", "");
             CoupesCars.AddItem(SentinelXS);
-		    CoupesCars.OnItemSelect += SpawnVehicle;
 			
 Sentinel = new UIMenuItem("Sentinel", "");
             CoupesCars.AddItem(Sentinel);
-		    CoupesCars.OnItemSelect += SpawnVehicle;
 			
 ZionCabrio = new UIMenuItem("Zion Cabrio", "");
             CoupesCars.AddItem(ZionCabrio);
-		    CoupesCars.OnItemSelect += SpawnVehicle;
 			
 Zion = new UIMenuItem("Zion", "");
             CoupesCars.AddItem(Zion);
-		    CoupesCars.OnItemSelect += SpawnVehicle;
 			
 			
 // Race and regular variants, such as Dominator(Race) and Dominator, are separate entries with
 // separate fields.
 Blade = new UIMenuItem("Blade", "");
             MusclesCars.AddItem(Blade);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 Buccaneer = new UIMenuItem("Buccaneer", "");
             MusclesCars.AddItem(Buccaneer);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 DominatorRace = new UIMenuItem("Dominator(Race)", "");
             MusclesCars.AddItem(DominatorRace);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 Dominator = new UIMenuItem("Dominator", "");
             MusclesCars.AddItem(Dominator);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 DukeODeath = new UIMenuItem("Duke O'Death", "");
             MusclesCars.AddItem(DukeODeath);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 Dukes = new UIMenuItem("Dukes", "");
             MusclesCars.AddItem(Dukes);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 Gauntletf = new UIMenuItem("Gauntlet(Race)", "");
             MusclesCars.AddItem(Gauntletf);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 Gauntlet = new UIMenuItem("Gauntlet", "");
             MusclesCars.AddItem(Gauntlet);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 HotKnife = new UIMenuItem("HotKnife", "");
             MusclesCars.AddItem(HotKnife);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 Phoenix = new UIMenuItem("Phoenix", "");
             MusclesCars.AddItem(Phoenix);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 Picador = new UIMenuItem("Picador", "");
             MusclesCars.AddItem(Picador);
-		    MusclesCars.OnItemSelect += SpawnVehicle; 
 			
 Ruiner = new UIMenuItem("Ruiner", "");
             MusclesCars.AddItem(Ruiner);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 SabreTurbo = new UIMenuItem("Sabre-Turbo", "");
             MusclesCars.AddItem(SabreTurbo);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 SlamvanLoseMC = new UIMenuItem("Slamvan(Lose MC)", "");
             MusclesCars.AddItem(SlamvanLoseMC);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 Slamvan = new UIMenuItem("Slamvan", "");
             MusclesCars.AddItem(Slamvan);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 Stallionf = new UIMenuItem("Stallion(Race)", "");
             MusclesCars.AddItem(Stallionf);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 Stallion = new UIMenuItem("Stallion", "");
             MusclesCars.AddItem(Stallion);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 Vigero = new UIMenuItem("Vigero", "");
             MusclesCars.AddItem(Vigero);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 Voodoo = new UIMenuItem("Voodoo", "");
             MusclesCars.AddItem(Voodoo);
-		    MusclesCars.OnItemSelect += SpawnVehicle;
 			
 			
 Bifta = new UIMenuItem("Bifta", "");
             OffroadCars.AddItem(Bifta);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 BlazerHotRod = new UIMenuItem("Blazer(Hot Rod)", "");
             OffroadCars.AddItem(BlazerHotRod);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 BlazerLifeGuard = new UIMenuItem("Blazer(LifeGuard)", "");
             OffroadCars.AddItem(BlazerLifeGuard);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 Blazer = new UIMenuItem("Blazer", "");
             OffroadCars.AddItem(Blazer);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 Bodhi = new UIMenuItem("Bodhi", "");
             OffroadCars.AddItem(Bodhi);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 Dubsta = new UIMenuItem("Dubsta", "");
             OffroadCars.AddItem(Dubsta);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 Dune = new UIMenuItem("Dune", "");
             OffroadCars.AddItem(Dune);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 DuneLoader = new UIMenuItem("DuneLoader", "");
             OffroadCars.AddItem(DuneLoader);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 Guardian = new UIMenuItem("Guardian", "");
             OffroadCars.AddItem(Guardian);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 Injection = new UIMenuItem("Injection", "");
             OffroadCars.AddItem(Injection);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 InsurgentGunMount = new UIMenuItem("Insurgent(Gun Mount)", "");
             OffroadCars.AddItem(InsurgentGunMount);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 Insurgent = new UIMenuItem("Insurgent", "");
             OffroadCars.AddItem(Insurgent);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 Kalahari = new UIMenuItem("Kalahari", "");
             OffroadCars.AddItem(Kalahari);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 Marshall = new UIMenuItem("Marshall", "");
             OffroadCars.AddItem(Marshall);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 RancherXLSNOW = new UIMenuItem("Rancher XL(SNOW)", "");
             OffroadCars.AddItem(RancherXLSNOW);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 RancherXL = new UIMenuItem("Rancher XL", "");
             OffroadCars.AddItem(RancherXL);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 RebelRusty = new UIMenuItem("Rebel(Rusty)", "");
             OffroadCars.AddItem(RebelRusty);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 Rebel = new UIMenuItem("Rebel", "");
             OffroadCars.AddItem(Rebel);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 SandKingXL = new UIMenuItem("SandKing XL", "");
             OffroadCars.AddItem(SandKingXL);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 SandKing = new UIMenuItem("SandKing", "");
             OffroadCars.AddItem(SandKing);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 SpaceDocker = new UIMenuItem("SpaceDocker", "");
             OffroadCars.AddItem(SpaceDocker);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 Technical = new UIMenuItem("Technical", "");
             OffroadCars.AddItem(Technical);
-		    OffroadCars.OnItemSelect += SpawnVehicle;
 			
 			
 // The parenthesised part of a label, like (Large) or (Small), is display text only and is part of
 // the string the player sees.
 BallerLarge = new UIMenuItem("Baller(Large)", "");
             SUVs.AddItem(BallerLarge);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 BallerSmall = new UIMenuItem("Baller(Small)", "");
             SUVs.AddItem(BallerSmall);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 BeeJayXL  = new UIMenuItem("BeeJay XL", "");
             SUVs.AddItem(BeeJayXL);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 CavalcadeMK2 = new UIMenuItem("Cavalcade MK2", "");
             SUVs.AddItem(CavalcadeMK2);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 Cavalcade = new UIMenuItem("Cavalcade", "");
             SUVs.AddItem(Cavalcade);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 // Dubstaf is shown as Dubsta, the same label as an entry in OffroadCars, but it is a separate
 // item.
 Dubstaf = new UIMenuItem("Dubsta", "");
             SUVs.AddItem(Dubstaf);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 Dubsta2 = new UIMenuItem("Dubsta2", "");
             SUVs.AddItem(Dubsta2);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 FQ2  = new UIMenuItem("FQ 2", "");
             SUVs.AddItem(FQ2);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 Granger  = new UIMenuItem("Granger", "");
             SUVs.AddItem(Granger);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 Gresley = new UIMenuItem("Gresley", "");
             SUVs.AddItem(Gresley);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 Habanero = new UIMenuItem("Habanero", "");
             SUVs.AddItem(Habanero);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 HuntleyS = new UIMenuItem("Huntley S", "");
             SUVs.AddItem(HuntleyS);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 LandStalker = new UIMenuItem("LandStalker", "");
             SUVs.AddItem(LandStalker);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 MesaSnow = new UIMenuItem("Mesa(Snow)", "");
             SUVs.AddItem(MesaSnow);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 Mesa = new UIMenuItem("Mesa", "");
             SUVs.AddItem(Mesa);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 Patriot = new UIMenuItem("Patriot", "");
             SUVs.AddItem(Patriot);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 Radius = new UIMenuItem("Radius", "");
             SUVs.AddItem(Radius);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 Rocoto = new UIMenuItem("Rocoto", "");
             SUVs.AddItem(Rocoto);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 Seminole = new UIMenuItem("Seminole", "");
             SUVs.AddItem(Seminole);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 Serrano = new UIMenuItem("Serrano", "");
             SUVs.AddItem(Serrano);
-		    SUVs.OnItemSelect += SpawnVehicle;
 			
 			
 AseaSnow = new UIMenuItem("Asea(Snow)", "");
             SedanCars.AddItem(AseaSnow);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnAseaSnowSelect;
 			
 Asea = new UIMenuItem("Asea", "");
             SedanCars.AddItem(Asea);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnAseaSelect;
 			
 Asterope = new UIMenuItem("Asterope", "");
             SedanCars.AddItem(Asterope);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnAsteropeSelect;
 			
 EmperorRusty = new UIMenuItem("Emperor(Rusty)", "");
             SedanCars.AddItem(EmperorRusty);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnEmperorRustySelect;
 			
 EmperorSnow = new UIMenuItem("Emperor(Snow)", "");
             SedanCars.AddItem(EmperorSnow);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnEmperorSnowSelect;
 			
 Emperor = new UIMenuItem("Emperor", "");
             SedanCars.AddItem(Emperor);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnEmperorSelect;
 			
 Fugitive = new UIMenuItem("Fugitive", "");
             SedanCars.AddItem(Fugitive);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnFugitiveSelect;
 			
 Glendale = new UIMenuItem("Glendale", "");
             SedanCars.AddItem(Glendale);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnGlendaleSelect;
 			
 Ingot = new UIMenuItem("Ingot", "");
             SedanCars.AddItem(Ingot);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnIngotSelect;
 			
 Intruder = new UIMenuItem("Intruder", "");
             SedanCars.AddItem(Intruder);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnIntruderSelect;
 			
 Oracle = new UIMenuItem("Oracle", "");
             SedanCars.AddItem(Oracle);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnOracleSelect;
 			
 OracleMK2 = new UIMenuItem("Oracle MK2", "");
             SedanCars.AddItem(OracleMK2);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnOracleMK2Select;
 			
 Premier = new UIMenuItem("Premier", "");
             SedanCars.AddItem(Premier);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnPremierSelect;
 			
 Primo = new UIMenuItem("Primo", "");
             SedanCars.AddItem(Primo);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnPrimoSelect;
 			
 Regina = new UIMenuItem("Regina", "");
             SedanCars.AddItem(Regina);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnReginaSelect;
 			
 RomeroHearse = new UIMenuItem("Romero Hearse", "");
             SedanCars.AddItem(RomeroHearse);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnRomeroHearseSelect;
 			
 Schafter = new UIMenuItem("Schafter", "");
             SedanCars.AddItem(Schafter);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnSchafterSelect;
 			
 StanierTaxi= new UIMenuItem("Stanier(Taxi)", "");
             SedanCars.AddItem(StanierTaxi);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnStanierTaxiSelect;
 			
 Stanier = new UIMenuItem("Stanier", "");
             SedanCars.AddItem(Stanier);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnStanierSelect;
 			
 Stratum = new UIMenuItem("Stratum", "");
             SedanCars.AddItem(Stratum);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnStratumSelect;
 			
 Stretch = new UIMenuItem("Stretch", "");
             SedanCars.AddItem(Stretch);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnStretchSelect;
 			
 SuperDiamond = new UIMenuItem("Super Diamond", "");
             SedanCars.AddItem(SuperDiamond);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnSuperDiamondSelect;
 			
 Surge  = new UIMenuItem("Surge", "");
             SedanCars.AddItem(Surge);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnSurgeSelect;
 			
 Tailgater = new UIMenuItem("Tailgater", "");
             SedanCars.AddItem(Tailgater);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnTailgaterSelect;
 			
 Warrener = new UIMenuItem("Warrener", "");
             SedanCars.AddItem(Warrener);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnWarrenerSelect;
 			
 Washington = new UIMenuItem("Washington", "");
             SedanCars.AddItem(Washington);
-		    SedanCars.OnItemSelect += SpawnVehicle;
+		    SedanCars.OnItemSelect += spawnHandlers.OnWashingtonSelect;
 			
 			
 // The compact list repeats a Blista variant under the label Dinka Blista. It is separate from the
 // Blista entries in SportsCars.
 DinkaBlista = new UIMenuItem("Dinka Blista", "");
             CompactCars.AddItem(DinkaBlista);
-		    CompactCars.OnItemSelect += SpawnVehicle;
+		    CompactCars.OnItemSelect += spawnHandlers.OnDinkaBlistaSelect;
 			
 Dilettante = new UIMenuItem("Dilettante", "");
             CompactCars.AddItem(Dilettante);
-		    CompactCars.OnItemSelect += SpawnVehicle;
+		    CompactCars.OnItemSelect += spawnHandlers.OnDilettanteSelect;
 			
 DilettanteMerry = new UIMenuItem("Dilettante(MerryWeather)", "");
             CompactCars.AddItem(DilettanteMerry);
-		    CompactCars.OnItemSelect += SpawnVehicle;
+		    CompactCars.OnItemSelect += spawnHandlers.OnDilettanteMerrySelect;
 			
 Issi = new UIMenuItem("Issi", "");
             CompactCars.AddItem(Issi);
-		    CompactCars.OnItemSelect += SpawnVehicle;
+		    CompactCars.OnItemSelect += spawnHandlers.OnIssiSelect;
 			
 Panto  = new UIMenuItem("Panto", "");
             CompactCars.AddItem(Panto);
-		    CompactCars.OnItemSelect += SpawnVehicle;
+		    CompactCars.OnItemSelect += spawnHandlers.OnPantoSelect;
 			
 Prairie = new UIMenuItem("Prairie", "");
             CompactCars.AddItem(Prairie);
-		    CompactCars.OnItemSelect += SpawnVehicle;
+		    CompactCars.OnItemSelect += spawnHandlers.OnPrairieSelect;
 			
 Rhapsody = new UIMenuItem("Rhapsody", "");
             CompactCars.AddItem(Rhapsody);
-		    CompactCars.OnItemSelect += SpawnVehicle;
+		    CompactCars.OnItemSelect += spawnHandlers.OnRhapsodySelect;
 			
 			
 // Pickup entries, including the Snow and Rusty variants, are separate items with their own fields.
 Bison = new UIMenuItem("Bison", "");
             PickupVehicle.AddItem(Bison);
-		    PickupVehicle.OnItemSelect += SpawnVehicle;
+		    PickupVehicle.OnItemSelect += spawnHandlers.OnBisonSelect;
 			
 Bisonc = new UIMenuItem("Bison(Construction)", "");
             PickupVehicle.AddItem(Bisonc);
-		    PickupVehicle.OnItemSelect += SpawnVehicle;
+		    PickupVehicle.OnItemSelect += spawnHandlers.OnBisoncSelect;
 			
 Bisonb = new UIMenuItem("Bison(Backrack)", "");
             PickupVehicle.AddItem(Bisonb);
-		    PickupVehicle.OnItemSelect += SpawnVehicle;
+		    PickupVehicle.OnItemSelect += spawnHandlers.OnBisonbSelect;
 			
 Bobcat = new UIMenuItem("Bobcat", "");
             PickupVehicle.AddItem(Bobcat);
-		    PickupVehicle.OnItemSelect += SpawnVehicle;
+		    PickupVehicle.OnItemSelect += spawnHandlers.OnBobcatSelect;
 			
 Ratloader = new UIMenuItem("Ratloader", "");
             PickupVehicle.AddItem(Ratloader);
-		    PickupVehicle.OnItemSelect += SpawnVehicle;
+		    PickupVehicle.OnItemSelect += spawnHandlers.OnRatloaderSelect;
 			
 Ratloaderr = new UIMenuItem("Ratloader(Rusty)", "");
             PickupVehicle.AddItem(Ratloaderr);
-		    PickupVehicle.OnItemSelect += SpawnVehicle;
+		    PickupVehicle.OnItemSelect += spawnHandlers.OnRatloaderrSelect;
 			
 Sadler = new UIMenuItem("Sadler", "");
             PickupVehicle.AddItem(Sadler);
-		    PickupVehicle.OnItemSelect += SpawnVehicle;
+		    PickupVehicle.OnItemSelect += spawnHandlers.OnSadlerSelect;
 
 Sadlers = new UIMenuItem("Sadler(Snow)", "");
             PickupVehicle.AddItem(Sadlers);
-		    PickupVehicle.OnItemSelect += SpawnVehicle;
+		    PickupVehicle.OnItemSelect += spawnHandlers.OnSadlersSelect;
 			
 			
 // The service list holds work vehicles and buses. Each entry is added to the menu in the order
 // shown.
 Airport = new UIMenuItem("Airport Tug", "");
             ServiceVehicle.AddItem(Airport);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnAirportSelect;
 			
 Bull = new UIMenuItem("BullDozer", "");
             ServiceVehicle.AddItem(Bull);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBullSelect;
 			
 BusAirport = new UIMenuItem("Bus(Airport)", "");
             ServiceVehicle.AddItem(BusAirport);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBusAirportSelect;
 			
 Busc = new UIMenuItem("Bus(City)", "");
             ServiceVehicle.AddItem(Busc);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBuscSelect;
 			
 Bust = new UIMenuItem("Bus(Tour)", "");
             ServiceVehicle.AddItem(Bust);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBustSelect;
 			
 Busr = new UIMenuItem("Bus(Rental)", "");
             ServiceVehicle.AddItem(Busr);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBusrSelect;
 			
 Cad = new UIMenuItem("Caddy", "");
             ServiceVehicle.AddItem(Cad);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnCadSelect;
 			
 Coach = new UIMenuItem("Coach", "");
             ServiceVehicle.AddItem(Coach);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnCoachSelect;
 			
 For = new UIMenuItem("Forklift", "");
             ServiceVehicle.AddItem(For);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnForSelect;
 			
 Trac = new UIMenuItem("Tractor(Rusty)", "");
             ServiceVehicle.AddItem(Trac);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTracSelect;
 			
 Tract = new UIMenuItem("Tractor", "");
             ServiceVehicle.AddItem(Tract);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTractSelect;
 			
 Tractoe = new UIMenuItem("Tractor(Snow)", "");
             ServiceVehicle.AddItem(Tractoe);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTractoeSelect;
 			
 // This shares the label Tractor(Snow) with the entry just above, so the two look identical in the
 // list. Only the field reference tells them apart.
 Tracto = new UIMenuItem("Tractor(Snow)", "");
             ServiceVehicle.AddItem(Tracto);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTractoSelect;
 			
 Trash = new UIMenuItem("Trashmaster(Rusty)", "");
             ServiceVehicle.AddItem(Trash);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTrashSelect;
 			
 Tras = new UIMenuItem("Trashmaster", "");
             ServiceVehicle.AddItem(Tras);
-		    ServiceVehicle.OnItemSelect += SpawnVehicle;
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTrasSelect;
 			
 			
 			//PakistanCars
@@ -1167,202 +1056,173 @@ PakistanTractor = new UIMenuItem("PakistanTractor", "");
             // These entries fill the first category in the spawning list. Items are added after
             // every other category, but each menu lists only its own items, in AddItem order.
             PakistanCars.AddItem(PakistanTractor);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 Bolan = new UIMenuItem("Bolan", "");
             PakistanCars.AddItem(Bolan);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 cd70 = new UIMenuItem("cd70", "");
             PakistanCars.AddItem(cd70);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 cd702021 = new UIMenuItem("cd702021", "");
             PakistanCars.AddItem(cd702021);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 city21= new UIMenuItem("city21", "");
             PakistanCars.AddItem(city21);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 civic16 = new UIMenuItem("civic16", "");
             PakistanCars.AddItem(civic16);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 cultus = new UIMenuItem("cultus", "");
             PakistanCars.AddItem(cultus);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 HondaTYpeR = new UIMenuItem("HondaTYpeR", "");
             PakistanCars.AddItem(HondaTYpeR);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 Corolla2020 = new UIMenuItem("Corolla2020", "");
             PakistanCars.AddItem(Corolla2020);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 ToyotaHiluxFlag1 = new UIMenuItem("ToyotaHiluxFlag1", "");
             PakistanCars.AddItem(ToyotaHiluxFlag1);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 ToyotaHiluxFlag2 = new UIMenuItem("ToyotaHiluxFlag2", "");
             PakistanCars.AddItem(ToyotaHiluxFlag2);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 Mehran2016 = new UIMenuItem("Mehran2016", "");
             PakistanCars.AddItem(Mehran2016);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 Mehran2017 = new UIMenuItem("Mehran2017", "");
             PakistanCars.AddItem(Mehran2017);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 PakSuzuki = new UIMenuItem("PakSuzuki", "");
             PakistanCars.AddItem(PakSuzuki);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 Qingqi = new UIMenuItem("Qingqi", "");
             PakistanCars.AddItem(Qingqi);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 Rebirth = new UIMenuItem("Rebirth", "");
             PakistanCars.AddItem(Rebirth);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 SuzukiAlto2021 = new UIMenuItem("SuzukiAlto2021", "");
             PakistanCars.AddItem(SuzukiAlto2021);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 SuzukiFX = new UIMenuItem("SuzukiFX", "");
             PakistanCars.AddItem(SuzukiFX);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 Vesel = new UIMenuItem("Vesel", "");
             PakistanCars.AddItem(Vesel);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 TOYOTALANDCRUISER = new UIMenuItem("TOYOTALANDCRUISER", "");
             PakistanCars.AddItem(TOYOTALANDCRUISER);
-		    PakistanCars.OnItemSelect += SpawnVehicle;
 			
 			
 // Motorcycle entries use upper-case labels, shown in the list as written.
 AKUMA = new UIMenuItem("AKUMA", "");
             Motorcycle.AddItem(AKUMA);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 Enduro = new UIMenuItem("Enduro", "");
             Motorcycle.AddItem(Enduro);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 THRUST = new UIMenuItem("THRUST", "");
             Motorcycle.AddItem(THRUST);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 HEXER = new UIMenuItem("HEXER", "");
             Motorcycle.AddItem(HEXER);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 INNOVATION = new UIMenuItem("INNOVATION", "");
             Motorcycle.AddItem(INNOVATION);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 SANCHEZ = new UIMenuItem("SANCHEZ", "");
             Motorcycle.AddItem(SANCHEZ);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 // SANCHEZF is shown as SANCHEZ, the same label as the entry above. The two are distinct item
 // references.
 SANCHEZF = new UIMenuItem("SANCHEZ", "");
             Motorcycle.AddItem(SANCHEZF);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 CARBONRS = new UIMenuItem("CARBON RS", "");
             Motorcycle.AddItem(CARBONRS);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 BATI = new UIMenuItem("BATI", "");
             Motorcycle.AddItem(BATI);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 BATIR = new UIMenuItem("BATI(Race)", "");
             Motorcycle.AddItem(BATIR);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 RUFFIAN = new UIMenuItem("RUFFIAN", "");
             Motorcycle.AddItem(RUFFIAN);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 LECTRO = new UIMenuItem("LECTRO", "");
             Motorcycle.AddItem(LECTRO);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 NEMESIS = new UIMenuItem("NEMESIS", "");
             Motorcycle.AddItem(NEMESIS);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 PHAGGIO = new UIMenuItem("PHAGGIO", "");
             Motorcycle.AddItem(PHAGGIO);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 HAKUCHOU = new UIMenuItem("HAKUCHOU", "");
             Motorcycle.AddItem(HAKUCHOU);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 PCJ600 = new UIMenuItem("PCJ 600", "");
             Motorcycle.AddItem(PCJ600);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 VADER = new UIMenuItem("VADER", "");
             Motorcycle.AddItem(VADER);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 BAGGER = new UIMenuItem("BAGGER", "");
             Motorcycle.AddItem(BAGGER);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 DAEMON = new UIMenuItem("DAEMON", "");
             Motorcycle.AddItem(DAEMON);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 SOVEREIGN = new UIMenuItem("SOVEREIGN", "");
             Motorcycle.AddItem(SOVEREIGN);
-		    Motorcycle.OnItemSelect += SpawnVehicle;
 			
 // Bicycles are the last category, both in build order and in the spawning list.
 BMX = new UIMenuItem("BMX", "");
             Bicycle.AddItem(BMX);
-		    Bicycle.OnItemSelect += SpawnVehicle;
 			
 CRUISER = new UIMenuItem("CRUISER", "");
             Bicycle.AddItem(CRUISER);
-		    Bicycle.OnItemSelect += SpawnVehicle;
 			
 FIXTER = new UIMenuItem("FIXTER", "");
             Bicycle.AddItem(FIXTER);
-		    Bicycle.OnItemSelect += SpawnVehicle;
 
 // ENDURO is a separate field from Enduro in the motorcycle list. C# names are case-sensitive, so
 // the two do not clash.
 ENDURO = new UIMenuItem("ENDURO", "");
             Bicycle.AddItem(ENDURO);
-		    Bicycle.OnItemSelect += SpawnVehicle;
 			
 SCORCHER = new UIMenuItem("SCORCHER", "");
             Bicycle.AddItem(SCORCHER);
-		    Bicycle.OnItemSelect += SpawnVehicle;
 			
 TRIBIKE= new UIMenuItem("TRIBIKE", "");
             Bicycle.AddItem(TRIBIKE);
-		    Bicycle.OnItemSelect += SpawnVehicle;
 			
 TRIBIKE2 = new UIMenuItem("TRIBIKE2", "");
             Bicycle.AddItem(TRIBIKE2);
-		    Bicycle.OnItemSelect += SpawnVehicle;
 			
 TRIBIKE3 = new UIMenuItem("TRIBIKE3", "");
             Bicycle.AddItem(TRIBIKE3);
-		    Bicycle.OnItemSelect += SpawnVehicle;
 
         }
+
+	/// <summary>
+	/// The menu's feedback sounds, shipped beside the mod in its Sounds folder. Play returns at
+	/// once and the sound plays on while the game goes on.
+	/// </summary>
+	void PlayTickSound()
+	{
+		new SoundPlayer(SoundFile("tick.wav")).Play();
+	}
+
+	void PlayCancelSound()
+	{
+		new SoundPlayer(SoundFile("cancel.wav")).Play();
+	}
+
+	static string SoundFile(string name)
+	{
+		return Path.Combine(Path.GetDirectoryName(typeof(PakistanMenuV).Assembly.Location), "Sounds", name);
+	}
 }

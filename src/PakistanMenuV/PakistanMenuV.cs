@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using NativeUI;
 using GTA;
 using GTA.Native;
-namespace PakistanMenuV
+namespace PakistaniMenu
 
 {
     public partial class PakistanMenuV : Script
@@ -49,6 +49,7 @@ namespace PakistanMenuV
         /// call.
         /// </summary>
         MenuPool _menuPool;
+        Ped playerPed = Game.Player.Character;
         
         /// <summary>
         /// Handlers match items by object reference, not by label, so each field must stay a
@@ -128,6 +129,11 @@ namespace PakistanMenuV
         private UIMenuColoredItem Stallionf = new UIMenuColoredItem("Stallion", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Stallion = new UIMenuColoredItem("Stallion", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Regina = new UIMenuColoredItem("Regina", System.Drawing.Color.LightSkyBlue);
+        private UIMenuColoredItem Blade = new UIMenuColoredItem("Blade", System.Drawing.Color.LightSkyBlue);
+        private UIMenuColoredItem Buccaneer = new UIMenuColoredItem("Buccaneer", System.Drawing.Color.LightSkyBlue);
+        private UIMenuColoredItem DominatorRace = new UIMenuColoredItem("Dominator Race", System.Drawing.Color.LightSkyBlue);
+        private UIMenuColoredItem Dominator = new UIMenuColoredItem("Dominator", System.Drawing.Color.LightSkyBlue);
+        private UIMenuColoredItem Bifta = new UIMenuColoredItem("Bifta", System.Drawing.Color.LightSkyBlue);
 
         /// <summary>
         /// Builds the menus, fills the vehicle list and attaches the selection handlers. This
@@ -805,6 +811,8 @@ namespace PakistanMenuV
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
+            KeyDown += OnKeyDown;
+            Tick += (o, e) => _menuPool.ProcessMenus();
         }
     }
 }
