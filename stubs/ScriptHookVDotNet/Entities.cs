@@ -91,7 +91,7 @@ namespace GTA
         public Tasks Task { get; }
         public WeaponCollection Weapons { get; }
         public Vehicle CurrentVehicle { get; internal set; }
-        public PedGroup CurrentPedGroup { get { return group ?? (group = new PedGroup(this)); } }
+        public PedGroup CurrentPedGroup { get { return group ?? (group = new PedGroup()); } }
         PedGroup group;
         /// <summary>How often this ped has died; the task it was last given, and at whom.</summary>
         public int Deaths { get; private set; }
@@ -135,8 +135,6 @@ namespace GTA
 
     public sealed class PedGroup
     {
-        internal PedGroup(Ped leader) { Leader = leader; }
-        public Ped Leader { get; }
         public List<Ped> Members { get; } = new List<Ped>();
 
         public void Add(Ped ped, bool leader)
