@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using NativeUI;
 using GTA;
@@ -43,18 +44,18 @@ public partial class PakistanMenuV : Script
             {
                 // Looks for peds within 7 units of the player's character, as it stands at the
                 // moment the item is chosen. Changing the radius changes who can be picked.
-                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f);
+                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f).Where(p => !p.IsDead).OrderBy(p => p.Position.DistanceTo(Game.Player.Character.Position)).ToArray();
                 // With nobody in range the query returns an empty array and the selection does
                 // nothing. Without this check, reading index 0 would throw.
                 if (nearbyPeds.Length > 0)
                 {
-                    // Takes whichever ped the query returns first. No sorting by distance happens
-                    // here.
+                    // Takes the first ped of the search, which leaves out the dead and lists the
+                    // rest nearest first.
                     Ped target = nearbyPeds[0];
                     // The hash is computed at call time by passing the string to the native
                     // GET_HASH_KEY. The cast to WeaponHash only relabels the int. The ped gets 200
                     // ammo, the weapon is equipped at once, and it is not loaded.
-                    target.Weapons.Give((WeaponHash)Function.Call<int>(Hash.GET_HASH_KEY, "Knife"), 200, true, false);
+                    target.Weapons.Give((WeaponHash)Function.Call<int>(Hash.GET_HASH_KEY, "WEAPON_KNIFE"), 200, true, false);
                 }
             }
         };
@@ -66,13 +67,13 @@ public partial class PakistanMenuV : Script
         {
             if (item == NearestPedRemoveKnife)
             {
-                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f);
+                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f).Where(p => !p.IsDead).OrderBy(p => p.Position.DistanceTo(Game.Player.Character.Position)).ToArray();
                 if (nearbyPeds.Length > 0)
                 {
                     Ped target = nearbyPeds[0];
                     // Hashes the same string as the give item above, so the two items act on the
                     // same weapon only while both strings match.
-                    target.Weapons.Remove((WeaponHash)Function.Call<int>(Hash.GET_HASH_KEY, "Knife"));
+                    target.Weapons.Remove((WeaponHash)Function.Call<int>(Hash.GET_HASH_KEY, "WEAPON_KNIFE"));
                 }
             }
         };

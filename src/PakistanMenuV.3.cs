@@ -38,6 +38,7 @@ public partial class PakistanMenuV : Script
 
         // The position in this list is the hour passed to SET_CLOCK_TIME, so entries must stay in
         // order and match the if chain below; for example, index 7 is "Hour 7" and sets 07:00:00.
+        // The clock takes hours 0 to 23 only, so "Hour 24" sets midnight, 00:00:00.
         var settime = new List<dynamic>
           {
             "Hour 0", "Hour 1","Hour 2","Hour 3", "Hour 4", "Hour 5","Hour 6","Hour 7","Hour 8","Hour 9",
@@ -78,7 +79,7 @@ public partial class PakistanMenuV : Script
                 else if (index == 21) { Function.Call(Hash.SET_CLOCK_TIME, 21, 00, 00); }
                 else if (index == 22) { Function.Call(Hash.SET_CLOCK_TIME, 22, 00, 00); }
                 else if (index == 23) { Function.Call(Hash.SET_CLOCK_TIME, 23, 00, 00); }
-                else if (index == 24) { Function.Call(Hash.SET_CLOCK_TIME, 24, 00, 00); }
+                else if (index == 24) { Function.Call(Hash.SET_CLOCK_TIME, 0, 00, 00); }
 
 
                 // Keeps the label of the last chosen entry, such as "Hour 7"; it holds "Item 1"

@@ -375,15 +375,14 @@ public partial class PakistanMenuV : Script
         {
             if (item == NearestPedKill)
             {
-                // Looks for peds within 7 units of the player's character. The same search and
-                // radius are repeated in each nearby-ped action below, so a change here has to be
-                // copied to all of them to keep them consistent.
-                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f);
+                // Looks for living peds within 7 units of the player's character, nearest first.
+                // The same search and radius are repeated in each nearby-ped action below, so a
+                // change here has to be copied to all of them to keep them consistent.
+                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f).Where(p => !p.IsDead).OrderBy(p => p.Position.DistanceTo(Game.Player.Character.Position)).ToArray();
                 // With nobody in range the array is empty and the selection does nothing.
                 if (nearbyPeds.Length > 0)
                 {
-                    // Whatever ped sits at index 0 of the result becomes the target. No distance
-                    // comparison is made here.
+                    // The ped at index 0 of the result, the nearest, becomes the target.
                     Ped nearestPed = nearbyPeds[0];
                     nearestPed.Kill();
                 }
@@ -394,7 +393,7 @@ public partial class PakistanMenuV : Script
             if (item == NearestPedFightAgainst)
             {
                 // Same 7-unit search and index-0 pick as the kill action.
-                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f);
+                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f).Where(p => !p.IsDead).OrderBy(p => p.Position.DistanceTo(Game.Player.Character.Position)).ToArray();
                 if (nearbyPeds.Length > 0)
                 {
                     Ped nearestPed = nearbyPeds[0];
@@ -407,7 +406,7 @@ public partial class PakistanMenuV : Script
         {
             if (item == NearestPedMakeBodyGuard)
             {
-                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f);
+                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f).Where(p => !p.IsDead).OrderBy(p => p.Position.DistanceTo(Game.Player.Character.Position)).ToArray();
                 if (nearbyPeds.Length > 0)
                 {
                     Ped nearestPed = nearbyPeds[0];
@@ -421,7 +420,7 @@ public partial class PakistanMenuV : Script
         {
             if (item == NearestPedHandsUp)
             {
-                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f);
+                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f).Where(p => !p.IsDead).OrderBy(p => p.Position.DistanceTo(Game.Player.Character.Position)).ToArray();
                 if (nearbyPeds.Length > 0)
                 {
                     Ped nearestPed = nearbyPeds[0];
@@ -435,14 +434,14 @@ public partial class PakistanMenuV : Script
         {
             if (item == NearestPedAimAtPlayer)
             {
-                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f);
+                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f).Where(p => !p.IsDead).OrderBy(p => p.Position.DistanceTo(Game.Player.Character.Position)).ToArray();
                 if (nearbyPeds.Length > 0)
                 {
                     Ped nearestPed = nearbyPeds[0];
                     // Gives a pistol with 200 rounds and equips it at once, so the ped has a
                     // weapon in hand when the aim task starts. The weapon hash is computed at run
-                    // time from the name "Pistol" and cast to WeaponHash.
-                    nearestPed.Weapons.Give((WeaponHash)Function.Call<int>(Hash.GET_HASH_KEY, "Pistol"), 200, true, false);
+                    // time from the name "WEAPON_PISTOL" and cast to WeaponHash.
+                    nearestPed.Weapons.Give((WeaponHash)Function.Call<int>(Hash.GET_HASH_KEY, "WEAPON_PISTOL"), 200, true, false);
                     // Aims for 2500 milliseconds, the same duration as hands up and cower.
                     nearestPed.Task.AimAt(playerPed, 2500);
                 }
@@ -452,7 +451,7 @@ public partial class PakistanMenuV : Script
         {
             if (item == NearestPedCower)
             {
-                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f);
+                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f).Where(p => !p.IsDead).OrderBy(p => p.Position.DistanceTo(Game.Player.Character.Position)).ToArray();
                 if (nearbyPeds.Length > 0)
                 {
                     Ped nearestPed = nearbyPeds[0];
@@ -465,7 +464,7 @@ public partial class PakistanMenuV : Script
         {
             if (item == NearestPedWanderAround)
             {
-                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f);
+                Ped[] nearbyPeds = World.GetNearbyPeds(Game.Player.Character, 7f).Where(p => !p.IsDead).OrderBy(p => p.Position.DistanceTo(Game.Player.Character.Position)).ToArray();
                 if (nearbyPeds.Length > 0)
                 {
                     Ped nearestPed = nearbyPeds[0];
@@ -978,7 +977,7 @@ public partial class PakistanMenuV : Script
         };
         menu.OnItemSelect += (sender, item, index) =>
         {
-            if (item == A_F_M_SALTON_01_P)
+            if (item == A_F_O_SALTON_01_P2)
             {
                 Game.Player.ChangeModel("A_F_M_SALTON_01_P");
             }

@@ -472,26 +472,26 @@ public void AddMANYDOLLAR_Selected(UIMenu sender, UIMenuItem item, int index)
 
 public void NeverWanted_CheckboxChanged(UIMenu sender, UIMenuCheckboxItem item, bool checked_)
 {
-    // Both branches attach a lambda to Tick instead of setting the wanted level once. The body
-    // then runs on every script tick, so the chosen level is put back each frame even after the
-    // game changes it.
+    // Both branches attach a handler to Tick instead of setting the wanted level once, and take
+    // off the other branch's handler, so only one of the two runs. The body then runs on every
+    // script tick, so the chosen level is put back each frame even after the game changes it.
     if (item == NeverWanted)
         if (checked_)
-            Tick += (o, e) =>
-            {
-                // Runs each tick once the box is checked, so any wanted level the player gains is
-                // cleared on the next frame.
-                Game.Player.WantedLevel = 0;
-            };
+        {
+            // Runs each tick once the box is checked, so any wanted level the player gains is
+            // cleared on the next frame.
+            Tick -= MaxWantedLevel;
+            Tick += ClearWantedLevel;
+        }
 
 
         else if (!(checked_))
-            Tick += (o, e) =>
-            {
-                // Runs each tick once the box is unchecked, so the level is held at 5 for as long
-                // as this handler stays attached.
-                Game.Player.WantedLevel = 5;
-            };
+        {
+            // Runs each tick once the box is unchecked, so the level is held at 5 for as long
+            // as this handler stays attached.
+            Tick -= ClearWantedLevel;
+            Tick += MaxWantedLevel;
+        }
 
 
 
@@ -506,16 +506,16 @@ public void PlayerInvincible_CheckboxChanged(UIMenu sender, UIMenuCheckboxItem i
     // instead of being set once.
     if (item == PlayerInvincible)
         if (checked_)
-            Tick += (o, e) =>
-            {
-                Game.Player.Character.IsInvincible = true;
-            };
+        {
+            Tick -= DisableInvincible;
+            Tick += EnableInvincible;
+        }
 
         else if (!(checked_))
-            Tick += (o, e) =>
-            {
-                Game.Player.Character.IsInvincible = false;
-            };
+        {
+            Tick -= EnableInvincible;
+            Tick += DisableInvincible;
+        }
 
 }
 //Player InVisible
@@ -567,8 +567,8 @@ private static void MaxWantedLevel(object o, EventArgs e)
 // Player Invincible On
 private static void EnableInvincible(object o, EventArgs e)
 {
-    // Sets the flag once per call. As a Tick handler it would hold invincibility on every frame
-    // while attached.
+    // Sets the flag once per call. As the Tick handler of PlayerInvincible it holds
+    // invincibility on every frame while attached.
     Game.Player.Character.IsInvincible = true;
 }
 

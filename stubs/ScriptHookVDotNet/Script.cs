@@ -125,6 +125,8 @@ namespace GTA
             state.GameTime += FrameMs;
             state.Drawn.Clear();
             state.Pressed = pressed;
+            // The density multipliers last one frame, as the game's *_THIS_FRAME natives do.
+            state.VehicleDensity = state.PedDensity = 1f;
             foreach (Script script in scripts) script.RunFrame(pressed);
             state.Pressed = new Keys[0];
             state.Update();

@@ -95,10 +95,12 @@ namespace GTA
 
     public enum Font { ChaletLondon }
 
+    /// <summary>Knife and Pistol hold the game's values, the name hashes of WEAPON_KNIFE and
+    /// WEAPON_PISTOL, which the mod also reaches through GET_HASH_KEY.</summary>
     public enum WeaponHash
     {
-        Knife, Nightstick, Hammer, Bat, GolfClub, Crowbar, Bottle, SwitchBlade, Dagger, Hatchet,
-        KnuckleDuster, Flashlight, Pistol, CombatPistol, APPistol, Pistol50, SNSPistol, HeavyPistol,
+        Knife = -1716189206, Nightstick, Hammer, Bat, GolfClub, Crowbar, Bottle, SwitchBlade, Dagger, Hatchet,
+        KnuckleDuster, Flashlight, Pistol = 453432689, CombatPistol, APPistol, Pistol50, SNSPistol, HeavyPistol,
         VintagePistol, MarksmanPistol, Revolver, MachinePistol, FlareGun, StunGun, MicroSMG, SMG,
         AssaultSMG, CombatPDW, Gusenberg, AssaultRifle, CarbineRifle, AdvancedRifle, SpecialCarbine,
         BullpupRifle, BullpupShotgun, HeavyShotgun, DoubleBarrelShotgun, Musket, SniperRifle,

@@ -49,7 +49,7 @@ public class MainMenuTests
             game.Choose("SomeWeaponOption", "DropWeapon");
             Assert.Empty(weapons.Ammo);
             game.Choose("NearestPedGiveKnife");
-            Assert.Single(game.Pedestrian.Weapons.Ammo);
+            Assert.Equal(WeaponHash.Knife, game.Pedestrian.Weapons.InHand);
             game.Choose("NearestPedRemoveKnife");
             Assert.Empty(game.Pedestrian.Weapons.Ammo);
         }

@@ -23,6 +23,8 @@ public class OtherScriptsTests
             Assert.Equal(1f, game.World.PedDensity);
             game.Choose("1000Km");
             Assert.Equal(10f, game.World.VehicleDensity);
+            game.Frames(1);
+            Assert.Equal(10f, game.World.VehicleDensity);
             Assert.Equal(2, game.Player.WantedLevel);
         }
     }
@@ -84,6 +86,8 @@ public class OtherScriptsTests
             Assert.Equal("IG_ABIGAIL", game.Player.Character.Model.Name);
             game.Choose("S_M_Y_SWAT_01");
             Assert.Equal("S_M_Y_SWAT_01", game.Player.Character.Model.Name);
+            game.Choose("G_F_Y_VAGOS_01");
+            Assert.Equal("G_F_Y_VAGOS_01", game.Player.Character.Model.Name);
         }
     }
 

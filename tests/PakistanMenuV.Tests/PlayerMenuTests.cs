@@ -109,7 +109,7 @@ public class PlayerMenuTests
             Assert.Equal("HandsUp 2500", ped.TaskName);
             game.Choose("Aim At");
             Assert.Equal("AimAt 2500", ped.TaskName);
-            Assert.Single(ped.Weapons.Ammo);
+            Assert.Equal(WeaponHash.Pistol, ped.Weapons.InHand);
             game.Choose("Cower");
             Assert.Equal("Cower 2500", ped.TaskName);
             game.Choose("Wander");
