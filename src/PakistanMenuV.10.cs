@@ -179,7 +179,7 @@ public partial class PakistanMenuV : Script
         {
             if (item == HuntleyS)
             {
-                Vehicle vehicle = World.CreateVehicle("HUNTLEYS", owner.playerPed.Position);
+                Vehicle vehicle = World.CreateVehicle("HUNTLEY", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
@@ -227,7 +227,7 @@ public partial class PakistanMenuV : Script
         {
             if (item == Radius)
             {
-                Vehicle vehicle = World.CreateVehicle("RADIUS", owner.playerPed.Position);
+                Vehicle vehicle = World.CreateVehicle("RADI", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
@@ -405,7 +405,7 @@ public partial class PakistanMenuV : Script
         {
             if (item == RomeroHearse)
             {
-                Vehicle vehicle = World.CreateVehicle("ROMEROHEARSE", owner.playerPed.Position);
+                Vehicle vehicle = World.CreateVehicle("ROMERO", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
@@ -414,7 +414,7 @@ public partial class PakistanMenuV : Script
         {
             if (item == Schafter)
             {
-                Vehicle vehicle = World.CreateVehicle("SCHAFTER", owner.playerPed.Position);
+                Vehicle vehicle = World.CreateVehicle("SCHAFTER2", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
@@ -423,9 +423,9 @@ public partial class PakistanMenuV : Script
         {
             if (item == StanierTaxi)
             {
-                // StanierTaxi spawns "STANIER2", and the plain Stanier handler below uses
+                // StanierTaxi spawns "TAXI", and the plain Stanier handler below uses
                 // "STANIER". Renaming either entry leaves the spawned model unchanged.
-                Vehicle vehicle = World.CreateVehicle("STANIER2", owner.playerPed.Position);
+                Vehicle vehicle = World.CreateVehicle("TAXI", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
@@ -461,7 +461,7 @@ public partial class PakistanMenuV : Script
         {
             if (item == SuperDiamond)
             {
-                Vehicle vehicle = World.CreateVehicle("SUPERDIAMOND", owner.playerPed.Position);
+                Vehicle vehicle = World.CreateVehicle("SUPERD", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
@@ -506,7 +506,7 @@ public partial class PakistanMenuV : Script
         {
             if (item == DinkaBlista)
             {
-                Vehicle vehicle = World.CreateVehicle("DINKABLISTA", owner.playerPed.Position);
+                Vehicle vehicle = World.CreateVehicle("BLISTA", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
@@ -546,7 +546,8 @@ public partial class PakistanMenuV : Script
         {
             if (item == Panto)
             {
-                World.CreateVehicle("PANTO", owner.playerPed.Position);
+                Vehicle vehicle = World.CreateVehicle("PANTO", owner.playerPed.Position);
+                owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
 
@@ -602,7 +603,7 @@ public partial class PakistanMenuV : Script
         {
             if (item == Bobcat)
             {
-                Vehicle vehicle = World.CreateVehicle("BOBCAT", owner.playerPed.Position);
+                Vehicle vehicle = World.CreateVehicle("BOBCATXL", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
@@ -774,9 +775,9 @@ public partial class PakistanMenuV : Script
         {
             if (item == Trash)
             {
-                // Trash spawns "TRASHMASTER2" and Tras below spawns plain "TRASHMASTER", so here
+                // Trash spawns "TRASH2" and Tras below spawns plain "TRASH", so here
                 // too the shorter field name does not mark the base model.
-                Vehicle vehicle = World.CreateVehicle("TRASHMASTER2", owner.playerPed.Position);
+                Vehicle vehicle = World.CreateVehicle("TRASH2", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
@@ -785,7 +786,7 @@ public partial class PakistanMenuV : Script
         {
             if (item == Tras)
             {
-                Vehicle vehicle = World.CreateVehicle("TRASHMASTER", owner.playerPed.Position);
+                Vehicle vehicle = World.CreateVehicle("TRASH", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }

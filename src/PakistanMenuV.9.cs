@@ -15,6 +15,9 @@ public partial class PakistanMenuV : Script {
 	/// </summary>
 	public void SpawnVehicle(UIMenu trainerMenu) {
 
+			// The per-tick handler each state of the checkbox last attached. Each branch below
+			// takes the other one off, so that only one of them runs.
+			System.EventHandler invincibleOn = null, invincibleOff = null;
 			// The parameter is named checked_ because checked is a C# keyword and cannot be used
 			// as a plain identifier.
 			trainerMenu.OnCheckboxChange += (sender, item, checked_) => {
@@ -26,23 +29,26 @@ public partial class PakistanMenuV : Script {
 					// handler sets IsInvincible on whatever vehicle the player is in at each tick.
 					// A vehicle entered after the box was checked therefore gets the flag too, not
 					// only the one occupied when it was ticked.
-					Tick += (o,e) => {
-						playerPed.CurrentVehicle.IsInvincible = true;
+					// On foot there is no vehicle, and the handler does nothing.
+					Tick -= invincibleOff;
+					Tick += invincibleOn = (o,e) => {
+						if (playerPed.CurrentVehicle != null) playerPed.CurrentVehicle.IsInvincible = true;
 					};
 				}
 				else if (!checked_) {
 					// Clearing the box subscribes a per-tick handler that writes false. Like the
 					// checked case, it targets the vehicle the player occupies at each tick rather
 					// than a fixed vehicle.
-					Tick += (o,e) => {
-						playerPed.CurrentVehicle.IsInvincible = false;
+					Tick -= invincibleOn;
+					Tick += invincibleOff = (o,e) => {
+						if (playerPed.CurrentVehicle != null) playerPed.CurrentVehicle.IsInvincible = false;
 					};
 				}
 			}
 		};	
 
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Repair) {
+if (item == Repair && playerPed.CurrentVehicle != null) {
 	// This is a one-shot repair of the vehicle the player is in at the moment of selection. Unlike
 	// AutoRepair, nothing is added to Tick.
 	playerPed.CurrentVehicle.Repair();
@@ -54,7 +60,7 @@ if (item == AutoRepair) {
 	// every tick to the vehicle the player is in at that tick, so the effect moves with the player
 	// from vehicle to vehicle.
 	Tick += (o,e) => {
-		playerPed.CurrentVehicle.Repair();
+		if (playerPed.CurrentVehicle != null) playerPed.CurrentVehicle.Repair();
 	};
 	}
 };
@@ -63,25 +69,25 @@ if (item == AutoClean) {
 	// AutoClean works like AutoRepair, but calls Wash. Each selection adds another per-tick
 	// handler that washes whatever vehicle the player is in at that tick.
 	Tick += (o,e) => {
-		playerPed.CurrentVehicle.Wash();
+		if (playerPed.CurrentVehicle != null) playerPed.CurrentVehicle.Wash();
 	};
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 // Repairf calls Wash only, so selecting it cleans the vehicle but does not repair damage.
-if (item == Repairf) {
+if (item == Repairf && playerPed.CurrentVehicle != null) {
 	playerPed.CurrentVehicle.Wash();
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == CurrentVehicleExplode) {
+if (item == CurrentVehicleExplode && Game.Player.Character.CurrentVehicle != null) {
 	// This handler reads Game.Player.Character at the moment of selection, as do the delete and
 	// door handlers.
 	Game.Player.Character.CurrentVehicle.Explode();
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == CurrentVehicleD) {
+if (item == CurrentVehicleD && Game.Player.Character.CurrentVehicle != null) {
 	// Delete removes the vehicle from the world outright, and nothing is spawned in its place.
 	Game.Player.Character.CurrentVehicle.Delete();
 	}
@@ -90,38 +96,40 @@ trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == NearestVehicleDestroy) {
 	// The search is centred on the player's position at the moment of selection and limited to a
 	// 7f radius. Whichever vehicle the call returns is the one that explodes.
-	World.GetClosestVehicle(Game.Player.Character.Position, 7f).Explode();
+	// Nothing explodes when no vehicle is in the radius and the call returns null.
+	Vehicle closest = World.GetClosestVehicle(Game.Player.Character.Position, 7f);
+	if (closest != null) closest.Explode();
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == OpenFrontLeftDoor) {
+if (item == OpenFrontLeftDoor && Game.Player.Character.CurrentVehicle != null) {
 	// All six openers pass the same flag pair (false, true), so the four doors, the hood and the
 	// trunk all open the same way.
 	Game.Player.Character.CurrentVehicle.OpenDoor(VehicleDoor.FrontLeftDoor, false, true);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == OpenFrontRightDoor) {
+if (item == OpenFrontRightDoor && Game.Player.Character.CurrentVehicle != null) {
 	Game.Player.Character.CurrentVehicle.OpenDoor(VehicleDoor.FrontRightDoor, false, true);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == OpenBackLeftDoor) {
+if (item == OpenBackLeftDoor && Game.Player.Character.CurrentVehicle != null) {
 	Game.Player.Character.CurrentVehicle.OpenDoor(VehicleDoor.BackLeftDoor, false, true);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == OpenBackRightDoor) {
+if (item == OpenBackRightDoor && Game.Player.Character.CurrentVehicle != null) {
 	Game.Player.Character.CurrentVehicle.OpenDoor(VehicleDoor.BackRightDoor, false, true);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == OpenHood) {
+if (item == OpenHood && Game.Player.Character.CurrentVehicle != null) {
 	Game.Player.Character.CurrentVehicle.OpenDoor(VehicleDoor.Hood, false, true);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == OpenTrunk) {
+if (item == OpenTrunk && Game.Player.Character.CurrentVehicle != null) {
 	Game.Player.Character.CurrentVehicle.OpenDoor(VehicleDoor.Trunk, false, true);
 	}
 };
@@ -185,16 +193,17 @@ if (item == Zentorno) {
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-// FirstCabrio spawns the 9F model and does not warp the player into it. The player stays on foot
-// beside the new vehicle.
+// FirstCabrio, shown as 9FCabrio, spawns the 9F cabriolet, NINEF2.
 if (item == FirstCabrio) {
-	World.CreateVehicle("9F",  playerPed.Position);
+	var veh = World.CreateVehicle("NINEF2",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-// SecondCabrio spawns the same 9F model as FirstCabrio, also without warping the player in.
+// SecondCabrio, shown as 9F, spawns the 9F coupe, NINEF.
 if (item == SecondCabrio) {
-	World.CreateVehicle("9F",  playerPed.Position);
+	var veh = World.CreateVehicle("NINEF",  playerPed.Position);
+	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
@@ -268,7 +277,7 @@ if (item == Elegy) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Feltzer) {
-	var veh = World.CreateVehicle("FELTZER",  playerPed.Position);
+	var veh = World.CreateVehicle("FELTZER2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -309,7 +318,7 @@ if (item == F620) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == FelonGT) {
-	var veh = World.CreateVehicle("FelonGT",  playerPed.Position);
+	var veh = World.CreateVehicle("FELON2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -327,7 +336,7 @@ if (item == Jackal) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == SentinelXS) {
-	var veh = World.CreateVehicle("SentinelXS",  playerPed.Position);
+	var veh = World.CreateVehicle("SENTINEL2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -339,7 +348,7 @@ if (item == Sentinel) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == ZionCabrio) {
-	var veh = World.CreateVehicle("ZionCabrio",  playerPed.Position);
+	var veh = World.CreateVehicle("ZION2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -363,7 +372,7 @@ if (item == Buccaneer) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == DominatorRace) {
-	var veh = World.CreateVehicle("DominatorRace",  playerPed.Position);
+	var veh = World.CreateVehicle("DOMINATOR2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -375,7 +384,7 @@ if (item == Dominator) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == DukeODeath) {
-	var veh = World.CreateVehicle("DukeODeath",  playerPed.Position);
+	var veh = World.CreateVehicle("DUKES2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -387,7 +396,7 @@ if (item == Dukes) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Gauntletf) {
-	var veh = World.CreateVehicle("Gauntletf",  playerPed.Position);
+	var veh = World.CreateVehicle("GAUNTLET2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -423,13 +432,13 @@ if (item == Ruiner) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == SabreTurbo) {
-	var veh = World.CreateVehicle("SabreTurbo",  playerPed.Position);
+	var veh = World.CreateVehicle("SABREGT",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == SlamvanLoseMC) {
-	var veh = World.CreateVehicle("SlamvanLoseMC",  playerPed.Position);
+	var veh = World.CreateVehicle("SLAMVAN2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -441,13 +450,13 @@ if (item == Slamvan) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Stallionf) {
-	var veh = World.CreateVehicle("Stallionf",  playerPed.Position);
+	var veh = World.CreateVehicle("STALION2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Stallion) {
-	var veh = World.CreateVehicle("Stallion",  playerPed.Position);
+	var veh = World.CreateVehicle("STALION",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -471,13 +480,13 @@ if (item == Bifta) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == BlazerHotRod) {
-	var veh = World.CreateVehicle("BlazerHotRod",  playerPed.Position);
+	var veh = World.CreateVehicle("BLAZER3",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == BlazerLifeGuard) {
-	var veh = World.CreateVehicle("BlazerLifeGuard",  playerPed.Position);
+	var veh = World.CreateVehicle("BLAZER2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -489,7 +498,7 @@ if (item == Blazer) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Bodhi) {
-	var veh = World.CreateVehicle("Bodhi",  playerPed.Position);
+	var veh = World.CreateVehicle("BODHI2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -507,7 +516,7 @@ if (item == Dune) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == DuneLoader) {
-	var veh = World.CreateVehicle("DuneLoader",  playerPed.Position);
+	var veh = World.CreateVehicle("DLOADER",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -519,13 +528,13 @@ if (item == Guardian) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Injection) {
-	var veh = World.CreateVehicle("Injection",  playerPed.Position);
+	var veh = World.CreateVehicle("BFINJECTION",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == InsurgentGunMount) {
-	var veh = World.CreateVehicle("InsurgentGunMount",  playerPed.Position);
+	var veh = World.CreateVehicle("INSURGENT",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -549,7 +558,7 @@ if (item == Marshall) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == RancherXLSNOW) {
-	var veh = World.CreateVehicle("RancherXLSNOW",  playerPed.Position);
+	var veh = World.CreateVehicle("RANCHERXL2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -561,7 +570,7 @@ if (item == RancherXL) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == RebelRusty) {
-	var veh = World.CreateVehicle("RebelRusty",  playerPed.Position);
+	var veh = World.CreateVehicle("REBEL",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -573,7 +582,7 @@ if (item == Rebel) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == SandKingXL) {
-	var veh = World.CreateVehicle("SandKingXL",  playerPed.Position);
+	var veh = World.CreateVehicle("SANDKING",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -585,7 +594,7 @@ if (item == SandKing) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == SpaceDocker) {
-	var veh = World.CreateVehicle("SpaceDocker",  playerPed.Position);
+	var veh = World.CreateVehicle("DUNE2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -597,25 +606,25 @@ if (item == Technical) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == BallerLarge) {
-	var veh = World.CreateVehicle("BallerLarge",  playerPed.Position);
+	var veh = World.CreateVehicle("BALLER",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == BallerSmall) {
-	var veh = World.CreateVehicle("BallerSmall",  playerPed.Position);
+	var veh = World.CreateVehicle("BALLER2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == BeeJayXL) {
-	var veh = World.CreateVehicle("BeeJayXL",  playerPed.Position);
+	var veh = World.CreateVehicle("BJXL",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == CavalcadeMK2) {
-	var veh = World.CreateVehicle("CavalcadeMK2",  playerPed.Position);
+	var veh = World.CreateVehicle("CAVALCADE2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -627,7 +636,7 @@ if (item == Cavalcade) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Dubstaf) {
-	var veh = World.CreateVehicle("Dubstaf",  playerPed.Position);
+	var veh = World.CreateVehicle("DUBSTA",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -663,7 +672,7 @@ if (item == Habanero) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == HuntleyS) {
-	var veh = World.CreateVehicle("HuntleyS",  playerPed.Position);
+	var veh = World.CreateVehicle("HUNTLEY",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -675,7 +684,7 @@ if (item == LandStalker) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == MesaSnow) {
-	var veh = World.CreateVehicle("MesaSnow",  playerPed.Position);
+	var veh = World.CreateVehicle("MESA2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -693,7 +702,7 @@ if (item == Patriot) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Radius) {
-	var veh = World.CreateVehicle("Radius",  playerPed.Position);
+	var veh = World.CreateVehicle("RADI",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -717,7 +726,7 @@ if (item == Serrano) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == AseaSnow) {
-	var veh = World.CreateVehicle("AseaSnow",  playerPed.Position);
+	var veh = World.CreateVehicle("ASEA2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -735,13 +744,13 @@ if (item == Asterope) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == EmperorRusty) {
-	var veh = World.CreateVehicle("EmperorRusty",  playerPed.Position);
+	var veh = World.CreateVehicle("EMPEROR3",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == EmperorSnow) {
-	var veh = World.CreateVehicle("EmperorSnow",  playerPed.Position);
+	var veh = World.CreateVehicle("EMPEROR2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -783,7 +792,7 @@ if (item == Oracle) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == OracleMK2) {
-	var veh = World.CreateVehicle("OracleMK2",  playerPed.Position);
+	var veh = World.CreateVehicle("ORACLE2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -807,19 +816,19 @@ if (item == Regina) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == RomeroHearse) {
-	var veh = World.CreateVehicle("RomeroHearse",  playerPed.Position);
+	var veh = World.CreateVehicle("ROMERO",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Schafter) {
-	var veh = World.CreateVehicle("Schafter",  playerPed.Position);
+	var veh = World.CreateVehicle("SCHAFTER2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == StanierTaxi) {
-	var veh = World.CreateVehicle("StanierTaxi",  playerPed.Position);
+	var veh = World.CreateVehicle("TAXI",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -843,7 +852,7 @@ if (item == Stretch) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == SuperDiamond) {
-	var veh = World.CreateVehicle("SuperDiamond",  playerPed.Position);
+	var veh = World.CreateVehicle("SUPERD",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -873,7 +882,7 @@ if (item == Washington) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == DinkaBlista) {
-	var veh = World.CreateVehicle("DinkaBlista",  playerPed.Position);
+	var veh = World.CreateVehicle("BLISTA",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -885,13 +894,13 @@ if (item == Dilettante) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == DilettanteMerry) {
-	var veh = World.CreateVehicle("DilettanteMerry",  playerPed.Position);
+	var veh = World.CreateVehicle("DILETTANTE2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Issi) {
-	var veh = World.CreateVehicle("Issi",  playerPed.Position);
+	var veh = World.CreateVehicle("ISSI2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -921,19 +930,19 @@ if (item == Bison) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Bisonc) {
-	var veh = World.CreateVehicle("Bisonc",  playerPed.Position);
+	var veh = World.CreateVehicle("BISON2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Bisonb) {
-	var veh = World.CreateVehicle("Bisonb",  playerPed.Position);
+	var veh = World.CreateVehicle("BISON3",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Bobcat) {
-	var veh = World.CreateVehicle("Bobcat",  playerPed.Position);
+	var veh = World.CreateVehicle("BOBCATXL",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -945,7 +954,7 @@ if (item == Ratloader) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Ratloaderr) {
-	var veh = World.CreateVehicle("Ratloaderr",  playerPed.Position);
+	var veh = World.CreateVehicle("RATLOADER2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -957,19 +966,19 @@ if (item == Sadler) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Sadlers) {
-	var veh = World.CreateVehicle("Sadlers",  playerPed.Position);
+	var veh = World.CreateVehicle("SADLER2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Airport) {
-	var veh = World.CreateVehicle("Airport",  playerPed.Position);
+	var veh = World.CreateVehicle("AIRTUG",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Bull) {
-	var veh = World.CreateVehicle("bull",  playerPed.Position);
+	var veh = World.CreateVehicle("bulldozer",  playerPed.Position);
 	// From here the model strings are lower case. This changes nothing, because model name hashing
 	// ignores case.
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
@@ -977,31 +986,31 @@ if (item == Bull) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == BusAirport) {
-	var veh = World.CreateVehicle("BusAirport",  playerPed.Position);
+	var veh = World.CreateVehicle("airbus",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Busc) {
-	var veh = World.CreateVehicle("busc",  playerPed.Position);
+	var veh = World.CreateVehicle("bus",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Bust) {
-	var veh = World.CreateVehicle("bust",  playerPed.Position);
+	var veh = World.CreateVehicle("tourbus",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Busr) {
-	var veh = World.CreateVehicle("busr",  playerPed.Position);
+	var veh = World.CreateVehicle("rentalbus",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Cad) {
-	var veh = World.CreateVehicle("cad",  playerPed.Position);
+	var veh = World.CreateVehicle("caddy",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -1013,50 +1022,50 @@ if (item == Coach) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == For) {
-	var veh = World.CreateVehicle("for",  playerPed.Position);
+	var veh = World.CreateVehicle("forklift",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Trac) {
-	var veh = World.CreateVehicle("trac",  playerPed.Position);
+	var veh = World.CreateVehicle("tractor2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Tract) {
-	var veh = World.CreateVehicle("tract",  playerPed.Position);
+	var veh = World.CreateVehicle("tractor",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Tractoe) {
-	var veh = World.CreateVehicle("tractoe",  playerPed.Position);
+	var veh = World.CreateVehicle("tractor3",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Tracto) {
-	var veh = World.CreateVehicle("tracto",  playerPed.Position);
+	var veh = World.CreateVehicle("tractor3",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Trash) {
-	var veh = World.CreateVehicle("trash",  playerPed.Position);
+	var veh = World.CreateVehicle("trash2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Tras) {
-	var veh = World.CreateVehicle("tras",  playerPed.Position);
+	var veh = World.CreateVehicle("trash",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == PakistanTractor) {
-	// The model string is passed exactly as written, including its space.
-	var veh = World.CreateVehicle("Pakistan Tractor",  playerPed.Position);
+	// "385" is the tractor's model name, as in SpawnMenuHandlers.
+	var veh = World.CreateVehicle("385",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -1212,7 +1221,7 @@ if (item == SANCHEZ) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == SANCHEZF) {
-	var veh = World.CreateVehicle("SANCHEZF",  playerPed.Position);
+	var veh = World.CreateVehicle("SANCHEZ2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -1230,7 +1239,7 @@ if (item == BATI) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == BATIR) {
-	var veh = World.CreateVehicle("BATIR",  playerPed.Position);
+	var veh = World.CreateVehicle("BATI2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -1254,7 +1263,7 @@ if (item == NEMESIS) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == PHAGGIO) {
-	var veh = World.CreateVehicle("PHAGGIO",  playerPed.Position);
+	var veh = World.CreateVehicle("FAGGIO2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -1266,7 +1275,7 @@ if (item == HAKUCHOU) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == PCJ600) {
-	var veh = World.CreateVehicle("PCJ600",  playerPed.Position);
+	var veh = World.CreateVehicle("PCJ",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
@@ -1441,7 +1450,7 @@ if (item == RapidGT) {
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
 if (item == Schwartzer) {
-	var veh = World.CreateVehicle("SCHWARTZER",  playerPed.Position);
+	var veh = World.CreateVehicle("SCHWARZER",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };

@@ -2,6 +2,7 @@ using GTA;
 using GTA.Native;
 using NativeUI;
 using System.IO;
+using System.Linq;
 using System.Media;
 using System.Windows.Forms;
 
@@ -54,10 +55,10 @@ public void VehicleMenu(UIMenu menu)
 	     VehicleMainMenu.OnCheckboxChange += (_menu, item, checked_) => {
             // The vehicle is read when the box changes. Invincibility therefore applies only to
             // the vehicle occupied at that moment, and a vehicle entered later keeps its own
-            // setting even while the box stays ticked.
+            // setting even while the box stays ticked. On foot v is null and nothing is done.
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
-            if (item == VehicleInvincible)
+            if (item == VehicleInvincible && v != null)
             {
                 // checked_ holds the new state after the click. Ticking sets the flag and
                 // unticking clears it on the same vehicle reference.
@@ -88,11 +89,12 @@ public void VehicleMenu(UIMenu menu)
 		VehicleMainMenu.AddItem(Repair);
 		// Every handler added to OnItemSelect runs on each selection in this menu, and each one
 		// tests the item reference and ignores the rest. The third argument is the index of the
-		// selected item, not a checked state.
+		// selected item, not a checked state. Those that act on the current vehicle also test v,
+		// which is null on foot, so that there they do nothing.
 		VehicleMainMenu.OnItemSelect += (_menu, item, checked_) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
-            if (item == Repair)
+            if (item == Repair && v != null)
             {
                 // This fixes the vehicle the player is in at the moment of selection. It is a
                 // one-shot repair; continuous repair is the Auto Repair item.
@@ -108,28 +110,29 @@ public void VehicleMenu(UIMenu menu)
 		// selection but acts only for AutoRepair.
 		VehicleMainMenu.OnItemSelect += (_menu, item, checked_) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
-			// p refers to the player's ped. IsInVehicle is asked again on each pass, so the loop
-			// ends on the first frame the player is no longer seated.
+			// p refers to the player's ped. IsInVehicle is asked again on each pass, so the repairs
+			// end on the first frame the player is no longer seated.
 			Ped p = Game.Player.Character;
 			
             if (item == AutoRepair)
             {
-			// The loop runs inside the select handler and repairs the current vehicle until the
-			// player is out of it. The callback does not return before then, so the tick sound
+			// A Tick handler repairs the current vehicle once a frame until the player is out of
+			// it, so the select handler returns at once and the menu keeps running. The tick sound
 			// below plays only after the player has left the vehicle, not when the item is picked.
-			while(p.IsInVehicle())
+			System.EventHandler repairing = null;
+			repairing = (o, e) =>
+			{
+			if(p.IsInVehicle())
 			{
 			 // CurrentVehicle is read again on every pass rather than through the captured v, so
 			 // each repair lands on whatever vehicle the player occupies on that frame.
 			 Game.Player.Character.CurrentVehicle.Repair();
-			 // Wait(0) hands control back to the game for one frame. Without it the loop would
-			 // never let the game advance, so IsInVehicle could never turn false and the loop
-			 // would not end.
-			 Script.Wait(0);
-			
+			 return;
 			}
-			
+			 Tick -= repairing;
                 PlayTickSound();
+			};
+			Tick += repairing;
             }
 			
         };
@@ -142,21 +145,23 @@ public void VehicleMenu(UIMenu menu)
 			
             if (item == AutoClean)
             {
-			// Same pattern as Auto Repair, but it washes instead of repairs. The handler stays
-			// inside this loop while the player is seated, and the sound waits until the player is
-			// out.
-			while(p.IsInVehicle())
+			// Same pattern as Auto Repair, but it washes instead of repairs. The Tick handler
+			// washes once a frame while the player is seated, and the sound waits until the
+			// player is out.
+			System.EventHandler cleaning = null;
+			cleaning = (o, e) =>
+			{
+			if(p.IsInVehicle())
 			{
 			 Game.Player.Character.CurrentVehicle.Wash();
-			 // Yields one frame per pass. Removing it would stall the game inside the menu
-			 // callback.
-			 Script.Wait(0);
-			
+			 return;
 			}
-			
+			 Tick -= cleaning;
                 // This is reached only once the player is out of the vehicle. If the item is
-                // picked while on foot, the loop is skipped and the sound plays at once.
+                // picked while on foot, it is reached on the next frame.
                 PlayTickSound();
+			};
+			Tick += cleaning;
             }
 			
         };
@@ -166,7 +171,7 @@ public void VehicleMenu(UIMenu menu)
 		VehicleMainMenu.OnItemSelect += (_menu, item, checked_) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
-            if (item == Repairf)
+            if (item == Repairf && v != null)
             {
                 // A one-shot wash, as opposed to the Auto Clean loop above.
                 Game.Player.Character.CurrentVehicle.Wash();
@@ -184,7 +189,7 @@ public void VehicleMenu(UIMenu menu)
 	    {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 	        var Player = Game.Player.Character;
-            if (item == CurrentVehicleExplode)
+            if (item == CurrentVehicleExplode && v != null)
             {
 	            // The arguments are position, type, radius and camera shake. This is a rocket
 	            // blast of radius 10 with shake 5, centred on the current vehicle.
@@ -245,9 +250,9 @@ public void VehicleMenu(UIMenu menu)
 		{
 			if (item == NearestVehicleDestroy)
             {
-			// This searches a 50-unit radius around the player. The array is empty when nothing is
-			// in range, and that case is handled below.
-			Vehicle[] nearby = World.GetNearbyVehicles(Game.Player.Character.Position, 50);
+			// This searches a 50-unit radius around the player, leaving out the player's own
+			// vehicle. The array is empty when nothing is in range, and that case is handled below.
+			Vehicle[] nearby = World.GetNearbyVehicles(Game.Player.Character.Position, 50).Where(veh => veh != Game.Player.Character.CurrentVehicle).ToArray();
 
     // Guards the index: nearby[0] is read only when at least one vehicle was found.
     if (nearby.Length > 0)
@@ -271,11 +276,11 @@ public void VehicleMenu(UIMenu menu)
         VehicleDoorMenu.AddItem(OpenFrontLeftDoor);
 
         // Each door item adds its own handler to the door menu. The item test keeps one press from
-        // toggling every door at once.
+        // toggling every door at once, and the v test leaves the item without effect on foot.
         VehicleDoorMenu.OnItemSelect += (_menu, item, checked_) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
-            if (item == OpenFrontLeftDoor)
+            if (item == OpenFrontLeftDoor && v != null)
             {
 			// Each door item is a toggle: it closes the door when it is open and opens it when it
 			// is shut, even though the label says Open.
@@ -300,7 +305,7 @@ public void VehicleMenu(UIMenu menu)
         VehicleDoorMenu.OnItemSelect += (_menu, item, checked_) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
-            if (item == OpenFrontRightDoor)
+            if (item == OpenFrontRightDoor && v != null)
             {
 			// Same toggle as the driver door, keyed to FrontRightDoor.
 			if(Game.Player.Character.CurrentVehicle.IsDoorOpen(VehicleDoor.FrontRightDoor)) {
@@ -322,7 +327,7 @@ public void VehicleMenu(UIMenu menu)
         VehicleDoorMenu.OnItemSelect += (_menu, item, checked_) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
-            if (item == OpenBackLeftDoor)
+            if (item == OpenBackLeftDoor && v != null)
             {
 			// Same toggle, keyed to BackLeftDoor. On a vehicle without this door the state check
 			// and the open/close calls still run.
@@ -345,7 +350,7 @@ public void VehicleMenu(UIMenu menu)
         VehicleDoorMenu.OnItemSelect += (_menu, item, checked_) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
-            if (item == OpenBackRightDoor)
+            if (item == OpenBackRightDoor && v != null)
             {
 			// Same toggle, keyed to BackRightDoor.
 			if(Game.Player.Character.CurrentVehicle.IsDoorOpen(VehicleDoor.BackRightDoor)) {
@@ -366,7 +371,7 @@ public void VehicleMenu(UIMenu menu)
         VehicleDoorMenu.OnItemSelect += (_menu, item, checked_) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
-            if (item == OpenHood)
+            if (item == OpenHood && v != null)
             {
 			// The hood uses the same door API as the side doors, through VehicleDoor.Hood.
 			if(Game.Player.Character.CurrentVehicle.IsDoorOpen(VehicleDoor.Hood)) {
@@ -388,7 +393,7 @@ public void VehicleMenu(UIMenu menu)
         VehicleDoorMenu.OnItemSelect += (_menu, item, checked_) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
-            if (item == OpenTrunk)
+            if (item == OpenTrunk && v != null)
             {
 			if(Game.Player.Character.CurrentVehicle.IsDoorOpen(VehicleDoor.Trunk)) {
                 Game.Player.Character.CurrentVehicle.CloseDoor(VehicleDoor.Trunk, false);

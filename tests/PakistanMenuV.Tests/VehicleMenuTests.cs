@@ -25,6 +25,7 @@ public class VehicleMenuTests
             new[] { "CoupesCars", "Exemplar", "Exemplar" }, new[] { "MusclesCars", "Buccaneer", "Buccaneer" },
             new[] { "OffroadCars", "Bifta", "Bifta" }, new[] { "SUVs", "Granger", "Granger" },
             new[] { "SedansCars", "Asea(Snow)", "ASEA2" }, new[] { "CompactsCars", "Dilettante", "DILETTANTE" },
+            new[] { "CompactsCars", "Panto", "PANTO" },
             new[] { "PickupVehicle", "Bison(Construction)", "BISON2" }, new[] { "Service Vehicle", "Airport Tug", "AIRTUG" },
             new[] { "Motorcycles", "Enduro", "Enduro" }, new[] { "Bicycles", "CRUISER", "CRUISER" },
         };
@@ -72,34 +73,40 @@ public class VehicleMenuTests
     }
 
     [Fact]
-    public void AutoRepairRepairsEachFrameUntilThePlayerLeaves()
+    public void AutoRepairAndAutoCleanWorkEachFrameUntilThePlayerLeaves()
     {
         using (Session game = InAdder())
         {
             Vehicle adder = game.Player.Character.CurrentVehicle;
-            game.Choose("Auto Repair");
+            game.Choose("Auto Repair", "Auto Clean");
             adder.BodyHealth = 100;
+            adder.DirtLevel = 5;
             game.Frames(1);
             Assert.Equal(1000, adder.BodyHealth);
-            Assert.Empty(game.World.Drawn);
+            Assert.Equal(0, adder.DirtLevel);
+            Assert.Equal("Auto Clean", game.Selected);
 
             game.LeaveVehicle();
             adder.BodyHealth = 100;
-            game.Press(Keys.Down);
-            Assert.Equal("Auto Clean", game.Selected);
+            adder.DirtLevel = 5;
+            game.Frames(1);
             Assert.Equal(100, adder.BodyHealth);
+            Assert.Equal(5, adder.DirtLevel);
         }
     }
 
     [Fact]
-    public void CurrentVehicleDeleteOnFootDoesNothing()
+    public void VehicleOptionsAndDoorsOnFootDoNothing()
     {
         using (var game = new Session())
         {
             game.Press(Keys.F12);
-            game.Choose("VehicleMenu", "CurrentVehicleDelete", "Repair");
+            game.Choose("VehicleMenu", "CurrentVehicleDelete", "VehicleInvincible", "Repair", "Wash", "CurrentVehicleDestroy");
+            game.Choose("~y~VehicleDoorMenu", "OpenFrontLeftDoor", "OpenFrontRightDoor", "OpenBackLeftDoor", "OpenBackRightDoor", "OpenHood", "Trunk");
+            Assert.Equal("Trunk", game.Selected);
             Assert.True(game.ParkedCar.Exists());
             Assert.Empty(game.World.Notifications);
+            Assert.Empty(game.World.Explosions);
         }
     }
 
@@ -115,13 +122,13 @@ public class VehicleMenuTests
     }
 
     [Fact]
-    public void NearestVehicleDestroyWithNoneNearGivesTheNotice()
+    public void NearestVehicleDestroyWithNoneNearButThePlayersOwnGivesTheNotice()
     {
-        using (var game = new Session())
+        using (Session game = InAdder())
         {
             game.ParkedCar.Position = new GTA.Math.Vector3(0, 51, 0);
-            game.Press(Keys.F12);
-            game.Choose("VehicleMenu", "NearestVehicleDestroy");
+            game.Choose("NearestVehicleDestroy");
+            Assert.False(game.Player.Character.CurrentVehicle.IsDead);
             Assert.Equal(new[] { "~ no vehicle nearby." }, game.World.Notifications);
         }
     }
