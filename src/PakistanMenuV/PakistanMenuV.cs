@@ -171,6 +171,68 @@ namespace PakistaniMenu
             _vehicleMenu.AddItem(Tornadofs);
             _vehicleMenu.AddItem(Tornadhfof);
             _vehicleMenu.AddItem(ZTYPE);
+            _vehicleMenu.AddItem(Sultan);
+            _vehicleMenu.AddItem(Surano);
+            _vehicleMenu.AddItem(CoquetteClassic);
+            _vehicleMenu.AddItem(Tornadoef);
+            _vehicleMenu.AddItem(Tornado);
+            _vehicleMenu.AddItem(Manana);
+            _vehicleMenu.AddItem(Cognoscenti);
+            _vehicleMenu.AddItem(Exemplar);
+            _vehicleMenu.AddItem(F620);
+            _vehicleMenu.AddItem(FelonGT);
+            _vehicleMenu.AddItem(Felon);
+            _vehicleMenu.AddItem(Jackal);
+            _vehicleMenu.AddItem(SentinelXS);
+            _vehicleMenu.AddItem(Sentinel);
+            _vehicleMenu.AddItem(ZionCabrio);
+            _vehicleMenu.AddItem(Zion);
+            _vehicleMenu.AddItem(Blade);
+            _vehicleMenu.AddItem(Buccaneer);
+            _vehicleMenu.AddItem(DominatorRace);
+            _vehicleMenu.AddItem(Dominator);
+            _vehicleMenu.AddItem(DukeODeath);
+            _vehicleMenu.AddItem(Dukes);
+            _vehicleMenu.AddItem(Gauntletf);
+            _vehicleMenu.AddItem(Gauntlet);
+            _vehicleMenu.AddItem(HotKnife);
+            _vehicleMenu.AddItem(Phoenix);
+            _vehicleMenu.AddItem(Picador);
+            _vehicleMenu.AddItem(Ruiner);
+            _vehicleMenu.AddItem(SabreTurbo);
+            _vehicleMenu.AddItem(SlamvanLoseMC);
+            _vehicleMenu.AddItem(Slamvan);
+            _vehicleMenu.AddItem(Stallionf);
+            _vehicleMenu.AddItem(Stallion);
+            _vehicleMenu.AddItem(Vigero);
+            _vehicleMenu.AddItem(Voodoo);
+            _vehicleMenu.AddItem(Bifta);
+            _vehicleMenu.AddItem(BlazerHotRod);
+            _vehicleMenu.AddItem(BlazerLifeGuard);
+            _vehicleMenu.AddItem(Blazer);
+            _vehicleMenu.AddItem(Bodhi);
+            _vehicleMenu.AddItem(Dubsta);
+            _vehicleMenu.AddItem(Dune);
+            _vehicleMenu.AddItem(DuneLoader);
+            _vehicleMenu.AddItem(Guardian);
+            _vehicleMenu.AddItem(Injection);
+            _vehicleMenu.AddItem(InsurgentGunMount);
+            _vehicleMenu.AddItem(Insurgent);
+            _vehicleMenu.AddItem(Kalahari);
+            _vehicleMenu.AddItem(Marshall);
+            _vehicleMenu.AddItem(RancherXLSNOW);
+            _vehicleMenu.AddItem(RancherXL);
+            _vehicleMenu.AddItem(RebelRusty);
+            _vehicleMenu.AddItem(Rebel);
+            _vehicleMenu.AddItem(SandKingXL);
+            _vehicleMenu.AddItem(SandKing);
+            _vehicleMenu.AddItem(SpaceDocker);
+            _vehicleMenu.AddItem(Technical);
+            _vehicleMenu.AddItem(BallerLarge);
+            _vehicleMenu.AddItem(BallerSmall);
+            _vehicleMenu.AddItem(BeeJayXL);
+            _vehicleMenu.AddItem(CavalcadeMK2);
+            _vehicleMenu.AddItem(Cavalcade);
             //vehicle stuff
             _vehicleMenu.OnItemSelect += (sender, item, index) =>
             {
@@ -195,7 +257,7 @@ namespace PakistaniMenu
             {
                 if (item == Schwartzer )
                 {
-                    var veh = GTA.World.CreateVehicle(new Model("SCHWARTZER"), playerPed.Position);
+                    var veh = GTA.World.CreateVehicle(new Model("SCHWARZER"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
@@ -383,7 +445,7 @@ namespace PakistaniMenu
             {
                 if (item == FelonGT)
                 {
-                    var veh = GTA.World.CreateVehicle(new Model("FELONGT"), playerPed.Position);
+                    var veh = GTA.World.CreateVehicle(new Model("FELON2"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
@@ -407,7 +469,7 @@ namespace PakistaniMenu
             {
                 if (item == SentinelXS)
                 {
-                    var veh = GTA.World.CreateVehicle(new Model("SENTINELXS"), playerPed.Position);
+                    var veh = GTA.World.CreateVehicle(new Model("SENTINEL2"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
@@ -538,7 +600,7 @@ namespace PakistaniMenu
             {
                 if (item == SabreTurbo)
                 {
-                    var veh = GTA.World.CreateVehicle(new Model("SABRETURBO"), playerPed.Position);
+                    var veh = GTA.World.CreateVehicle(new Model("SABREGT"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
@@ -567,7 +629,7 @@ namespace PakistaniMenu
                     // Stallionf and Stallion share the label "Stallion" but spawn STALLION2 and
                     // STALLION. As with the other repeated labels, the field reference decides the
                     // model.
-                    var veh = GTA.World.CreateVehicle(new Model("STALLION2"), playerPed.Position);
+                    var veh = GTA.World.CreateVehicle(new Model("STALION2"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
@@ -575,7 +637,7 @@ namespace PakistaniMenu
             {
                 if (item == Stallion)
                 {
-                    var veh = GTA.World.CreateVehicle(new Model("STALLION"), playerPed.Position);
+                    var veh = GTA.World.CreateVehicle(new Model("STALION"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
@@ -631,7 +693,7 @@ namespace PakistaniMenu
             {
                 if (item == Bodhi)
                 {
-                    var veh = GTA.World.CreateVehicle(new Model("BODHI"), playerPed.Position);
+                    var veh = GTA.World.CreateVehicle(new Model("BODHI2"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
@@ -655,7 +717,7 @@ namespace PakistaniMenu
             {
                 if (item == DuneLoader)
                 {
-                    var veh = GTA.World.CreateVehicle(new Model("DUNELOADER"), playerPed.Position);
+                    var veh = GTA.World.CreateVehicle(new Model("DLOADER"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
@@ -671,7 +733,7 @@ namespace PakistaniMenu
             {
                 if (item == Injection)
                 {
-                    var veh = GTA.World.CreateVehicle(new Model("INJECTION"), playerPed.Position);
+                    var veh = GTA.World.CreateVehicle(new Model("BFINJECTION"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
@@ -711,7 +773,7 @@ namespace PakistaniMenu
             {
                 if (item == RancherXLSNOW)
                 {
-                    var veh = GTA.World.CreateVehicle(new Model("RANCHER2"), playerPed.Position);
+                    var veh = GTA.World.CreateVehicle(new Model("RANCHERXL2"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
@@ -719,7 +781,7 @@ namespace PakistaniMenu
             {
                 if (item == RancherXL)
                 {
-                    var veh = GTA.World.CreateVehicle(new Model("RANCHER"), playerPed.Position);
+                    var veh = GTA.World.CreateVehicle(new Model("RANCHERXL"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
@@ -759,7 +821,7 @@ namespace PakistaniMenu
             {
                 if (item == SpaceDocker)
                 {
-                    var veh = GTA.World.CreateVehicle(new Model("SPACEDOCKER"), playerPed.Position);
+                    var veh = GTA.World.CreateVehicle(new Model("DUNE2"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
@@ -791,7 +853,7 @@ namespace PakistaniMenu
             {
                 if (item == BeeJayXL)
                 {
-                    var veh = GTA.World.CreateVehicle(new Model("BEEJAYXL"), playerPed.Position);
+                    var veh = GTA.World.CreateVehicle(new Model("BJXL"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };

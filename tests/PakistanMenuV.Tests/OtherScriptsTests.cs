@@ -113,8 +113,16 @@ public class OtherScriptsTests
     {
         var models = new[]
         {
-            "RAPIDGT", "SCHWARTZER", "CASCO", "COQUETTE3", "JB700", "MONROE", "PEYOTE", "PIGALLE",
-            "ROOSEVELT", "StingerGT", "Stinger", "Tornado2", "Tornado3", "ZTYPE",
+            "RAPIDGT", "SCHWARZER", "CASCO", "COQUETTE3", "JB700", "MONROE", "PEYOTE", "PIGALLE",
+            "ROOSEVELT", "StingerGT", "Stinger", "Tornado2", "Tornado3", "ZTYPE", "SULTAN", "SURANO",
+            "COQUETTE2", "Tornado4", "Tornado", "Manana", "COGNOSCENTI", "EXEMPLAR", "F620", "FELON2",
+            "FELON", "JACKAL", "SENTINEL2", "SENTINEL", "ZION2", "ZION", "BLADE", "BUCCANEER",
+            "DOMINATOR2", "DOMINATOR", "DUKES2", "DUKES", "GAUNTLET2", "GAUNTLET", "HOTKNIFE", "PHOENIX",
+            "PICADOR", "RUINER", "SABREGT", "SLAMVAN2", "SLAMVAN", "STALION2", "STALION", "VIGERO",
+            "VOODOO", "BIFTA", "BLAZER3", "BLAZER2", "BLAZER", "BODHI2", "DUBSTA", "DUNE", "DLOADER",
+            "GUARDIAN", "BFINJECTION", "INSURGENT2", "INSURGENT", "KALAHARI", "MARSHALL", "RANCHERXL2",
+            "RANCHERXL", "REBEL2", "REBEL", "SANDKING2", "SANDKING", "DUNE2", "TECHNICAL", "BALLER2",
+            "BALLER", "BJXL", "CAVALCADE2", "CAVALCADE",
         };
         using (var game = new Session())
         {
