@@ -5,7 +5,8 @@ using NativeUI;
 
 public partial class PakistanMenuV : Script
 {
-    // The player submenu's own items, created and subscribed in PlayerMenu (PakistanMenuV.4.cs).
+    // The player submenu's own items, created and subscribed in PlayerMenu
+    // (PakistanMenuV.PlayerMenu.cs).
     UIMenuItem U_F_M_MIRANDA;
     UIMenuItem U_F_M_PROMOURN_01;
     UIMenuItem U_F_O_MOVIESTAR;

@@ -17,7 +17,7 @@ public partial class PakistanMenuV : Script
     {
         UIMenu menu = _menuPool.AddSubMenu(mainMenu, "PlayerMenu");
         // The player options and toggles come first. Each is created, added and given its handler
-        // from PakistanMenuV.8.cs in one call.
+        // from PakistanMenuV.PlayerMenuHandlers.cs in one call.
         FullHealth = AddPlayerItem(menu, "FullHealth", FullHealth_Selected);
         FullArmor = AddPlayerItem(menu, "FullArmor", FullArmor_Selected);
         PlayerHandsUp = AddPlayerItem(menu, "PlayerHandsUp", PlayerHandsUp_Selected);
@@ -162,7 +162,7 @@ public partial class PakistanMenuV : Script
         NativeUI.UIMenuItem A_F_Y_GENHOT_01_P = new NativeUI.UIMenuItem("A_F_Y_GENHOT_01_P");
 
         // Every item above is added in the order it was created, then the models of
-        // PakistanMenuV.8.cs follow, each with its handler.
+        // PakistanMenuV.PlayerMenuHandlers.cs follow, each with its handler.
         menu.AddItem(PlayerKill);
         menu.AddItem(PlayerKillk);
         menu.AddItem(SetWantedLevel);

@@ -1,7 +1,0 @@
-using GTA;
-using NativeUI;
-
-public partial class PakistanMenuV : Script
-{
-    private bool checkbox;
-}
