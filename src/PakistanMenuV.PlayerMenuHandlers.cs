@@ -466,7 +466,7 @@ public void AddMANYDOLLAR_Selected(UIMenu sender, UIMenuItem item, int index)
     // back down. Example: 500 + 2147483647 = 2147484147, which the Min brings back to 2147483647.
     // Any balance of zero or more therefore ends at int.MaxValue.
     if (item == AddMANYDOLLAR)
-    Game.Player.Money = (int)Math.Min((long)Game.Player.Money + 2147483647, int.MaxValue);
+    Game.Player.Money = (int)Math.Min((long)Game.Player.Money + int.MaxValue, int.MaxValue);
 }
 
 //Checkbox
