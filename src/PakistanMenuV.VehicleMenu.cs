@@ -88,10 +88,9 @@ public void VehicleMenu(UIMenu menu)
 		Repair = new UIMenuItem("Repair");
 		VehicleMainMenu.AddItem(Repair);
 		// Every handler added to OnItemSelect runs on each selection in this menu, and each one
-		// tests the item reference and ignores the rest. The third argument is the index of the
-		// selected item, not a checked state. Those that act on the current vehicle also test v,
-		// which is null on foot, so that there they do nothing.
-		VehicleMainMenu.OnItemSelect += (_menu, item, checked_) => {
+		// tests the item reference and ignores the rest. Those that act on the current vehicle
+		// also test v, which is null on foot, so that there they do nothing.
+		VehicleMainMenu.OnItemSelect += (_menu, item, index) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
             if (item == Repair && v != null)
@@ -108,7 +107,7 @@ public void VehicleMenu(UIMenu menu)
 		VehicleMainMenu.AddItem(AutoRepair);
 		// A separate subscription on the same menu. It runs alongside the others on every
 		// selection but acts only for AutoRepair.
-		VehicleMainMenu.OnItemSelect += (_menu, item, checked_) => {
+		VehicleMainMenu.OnItemSelect += (_menu, item, index) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 			// p refers to the player's ped. IsInVehicle is asked again on each pass, so the repairs
 			// end on the first frame the player is no longer seated.
@@ -139,7 +138,7 @@ public void VehicleMenu(UIMenu menu)
 		
 		AutoClean = new UIMenuItem("Auto Clean");
 		VehicleMainMenu.AddItem(AutoClean);
-		VehicleMainMenu.OnItemSelect += (_menu, item, checked_) => {
+		VehicleMainMenu.OnItemSelect += (_menu, item, index) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 			Ped p = Game.Player.Character;
 			
@@ -168,7 +167,7 @@ public void VehicleMenu(UIMenu menu)
 		// Repairf carries the Wash label. It clears dirt and leaves damage as it is.
 		Repairf = new UIMenuItem("Wash");
 		VehicleMainMenu.AddItem(Repairf);
-		VehicleMainMenu.OnItemSelect += (_menu, item, checked_) => {
+		VehicleMainMenu.OnItemSelect += (_menu, item, index) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
             if (item == Repairf && v != null)
@@ -185,7 +184,7 @@ public void VehicleMenu(UIMenu menu)
         VehicleMainMenu.AddItem(CurrentVehicleExplode);
 
 
-	    VehicleMainMenu.OnItemSelect += (_menu, item, checked_) =>
+	    VehicleMainMenu.OnItemSelect += (_menu, item, index) =>
 	    {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 	        var Player = Game.Player.Character;
@@ -223,7 +222,7 @@ public void VehicleMenu(UIMenu menu)
 
    // CurrentVehicle is null when the player is on foot. The check below turns the item into a
    // silent no-op then, with no notice and no sound.
-   VehicleMainMenu.OnItemSelect += (_menu, item, checked_) =>
+   VehicleMainMenu.OnItemSelect += (_menu, item, index) =>
     {
         Vehicle v = Game.Player.Character.CurrentVehicle;
         if (item == CurrentVehicleD)
@@ -246,7 +245,7 @@ public void VehicleMenu(UIMenu menu)
 		 NearestVehicleDestroy = new UIMenuItem("NearestVehicleDestroy", "");
         VehicleMainMenu.AddItem(NearestVehicleDestroy);
 		
-		VehicleMainMenu.OnItemSelect += (_menu, item, checked_) =>
+		VehicleMainMenu.OnItemSelect += (_menu, item, index) =>
 		{
 			if (item == NearestVehicleDestroy)
             {
@@ -277,7 +276,7 @@ public void VehicleMenu(UIMenu menu)
 
         // Each door item adds its own handler to the door menu. The item test keeps one press from
         // toggling every door at once, and the v test leaves the item without effect on foot.
-        VehicleDoorMenu.OnItemSelect += (_menu, item, checked_) => {
+        VehicleDoorMenu.OnItemSelect += (_menu, item, index) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
             if (item == OpenFrontLeftDoor && v != null)
@@ -302,7 +301,7 @@ public void VehicleMenu(UIMenu menu)
 		OpenFrontRightDoor = new UIMenuItem("OpenFrontRightDoor", ""); 
         VehicleDoorMenu.AddItem(OpenFrontRightDoor);
 
-        VehicleDoorMenu.OnItemSelect += (_menu, item, checked_) => {
+        VehicleDoorMenu.OnItemSelect += (_menu, item, index) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
             if (item == OpenFrontRightDoor && v != null)
@@ -324,7 +323,7 @@ public void VehicleMenu(UIMenu menu)
 		OpenBackLeftDoor = new UIMenuItem("OpenBackLeftDoor", ""); 
         VehicleDoorMenu.AddItem(OpenBackLeftDoor);
 
-        VehicleDoorMenu.OnItemSelect += (_menu, item, checked_) => {
+        VehicleDoorMenu.OnItemSelect += (_menu, item, index) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
             if (item == OpenBackLeftDoor && v != null)
@@ -347,7 +346,7 @@ public void VehicleMenu(UIMenu menu)
 		OpenBackRightDoor = new UIMenuItem("OpenBackRightDoor", ""); 
         VehicleDoorMenu.AddItem(OpenBackRightDoor);
 
-        VehicleDoorMenu.OnItemSelect += (_menu, item, checked_) => {
+        VehicleDoorMenu.OnItemSelect += (_menu, item, index) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
             if (item == OpenBackRightDoor && v != null)
@@ -368,7 +367,7 @@ public void VehicleMenu(UIMenu menu)
 		OpenHood = new UIMenuItem("OpenHood", "");
         VehicleDoorMenu.AddItem(OpenHood);
 
-        VehicleDoorMenu.OnItemSelect += (_menu, item, checked_) => {
+        VehicleDoorMenu.OnItemSelect += (_menu, item, index) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
             if (item == OpenHood && v != null)
@@ -390,7 +389,7 @@ public void VehicleMenu(UIMenu menu)
 		OpenTrunk = new UIMenuItem("Trunk", "");
         VehicleDoorMenu.AddItem(OpenTrunk);
 
-        VehicleDoorMenu.OnItemSelect += (_menu, item, checked_) => {
+        VehicleDoorMenu.OnItemSelect += (_menu, item, index) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
             if (item == OpenTrunk && v != null)
