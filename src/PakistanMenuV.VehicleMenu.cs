@@ -108,7 +108,6 @@ public void VehicleMenu(UIMenu menu)
 		// A separate subscription on the same menu. It runs alongside the others on every
 		// selection but acts only for AutoRepair.
 		VehicleMainMenu.OnItemSelect += (_menu, item, index) => {
-            Vehicle v = Game.Player.Character.CurrentVehicle;
 			// p refers to the player's ped. IsInVehicle is asked again on each pass, so the repairs
 			// end on the first frame the player is no longer seated.
 			Ped p = Game.Player.Character;
@@ -123,8 +122,8 @@ public void VehicleMenu(UIMenu menu)
 			{
 			if(p.IsInVehicle())
 			{
-			 // CurrentVehicle is read again on every pass rather than through the captured v, so
-			 // each repair lands on whatever vehicle the player occupies on that frame.
+			 // CurrentVehicle is read again on every pass, so each repair lands on whatever vehicle
+			 // the player occupies on that frame.
 			 Game.Player.Character.CurrentVehicle.Repair();
 			 return;
 			}
@@ -139,7 +138,6 @@ public void VehicleMenu(UIMenu menu)
 		AutoClean = new UIMenuItem("Auto Clean");
 		VehicleMainMenu.AddItem(AutoClean);
 		VehicleMainMenu.OnItemSelect += (_menu, item, index) => {
-            Vehicle v = Game.Player.Character.CurrentVehicle;
 			Ped p = Game.Player.Character;
 			
             if (item == AutoClean)
