@@ -74,8 +74,8 @@ if (item == AutoClean) {
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-// Repairf calls Wash only, so selecting it cleans the vehicle but does not repair damage.
-if (item == Repairf && playerPed.CurrentVehicle != null) {
+// Wash cleans the vehicle but does not repair damage.
+if (item == Wash && playerPed.CurrentVehicle != null) {
 	playerPed.CurrentVehicle.Wash();
 	}
 };
@@ -87,7 +87,7 @@ if (item == CurrentVehicleExplode && Game.Player.Character.CurrentVehicle != nul
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == CurrentVehicleD && Game.Player.Character.CurrentVehicle != null) {
+if (item == CurrentVehicleDelete && Game.Player.Character.CurrentVehicle != null) {
 	// Delete removes the vehicle from the world outright, and nothing is spawned in its place.
 	Game.Player.Character.CurrentVehicle.Delete();
 	}
@@ -1560,12 +1560,9 @@ public NativeUI.UIMenuCheckboxItem VehicleInvincible;
 public NativeUI.UIMenuItem Repair;
 public NativeUI.UIMenuItem AutoRepair;
 public NativeUI.UIMenuItem AutoClean;
-/// <summary>
-/// Selecting Repairf washes the current vehicle; its handler calls Wash, not Repair.
-/// </summary>
-public NativeUI.UIMenuItem Repairf;
+public NativeUI.UIMenuItem Wash;
 public NativeUI.UIMenuItem CurrentVehicleExplode;
-public NativeUI.UIMenuItem CurrentVehicleD;
+public NativeUI.UIMenuItem CurrentVehicleDelete;
 public NativeUI.UIMenuItem NearestVehicleDestroy;
 public NativeUI.UIMenuItem OpenFrontLeftDoor;
 public NativeUI.UIMenuItem OpenFrontRightDoor;

@@ -162,13 +162,13 @@ public void VehicleMenu(UIMenu menu)
             }
 			
         };
-		// Repairf carries the Wash label. It clears dirt and leaves damage as it is.
-		Repairf = new UIMenuItem("Wash");
-		VehicleMainMenu.AddItem(Repairf);
+		// Wash clears dirt and leaves damage as it is.
+		Wash = new UIMenuItem("Wash");
+		VehicleMainMenu.AddItem(Wash);
 		VehicleMainMenu.OnItemSelect += (_menu, item, index) => {
             Vehicle v = Game.Player.Character.CurrentVehicle;
 
-            if (item == Repairf && v != null)
+            if (item == Wash && v != null)
             {
                 // A one-shot wash, as opposed to the Auto Clean loop above.
                 Game.Player.Character.CurrentVehicle.Wash();
@@ -214,8 +214,8 @@ public void VehicleMenu(UIMenu menu)
             }
         };
 		
-		CurrentVehicleD = new UIMenuItem("CurrentVehicleDelete", "");
-        VehicleMainMenu.AddItem(CurrentVehicleD);
+		CurrentVehicleDelete = new UIMenuItem("CurrentVehicleDelete", "");
+        VehicleMainMenu.AddItem(CurrentVehicleDelete);
 
 
    // CurrentVehicle is null when the player is on foot. The check below turns the item into a
@@ -223,7 +223,7 @@ public void VehicleMenu(UIMenu menu)
    VehicleMainMenu.OnItemSelect += (_menu, item, index) =>
     {
         Vehicle v = Game.Player.Character.CurrentVehicle;
-        if (item == CurrentVehicleD)
+        if (item == CurrentVehicleDelete)
         {
             // Exists also rules out a handle whose vehicle the game has already removed, so Delete
             // is only called on a live entity.
