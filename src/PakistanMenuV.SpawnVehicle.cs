@@ -193,15 +193,15 @@ if (item == Zentorno) {
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-// FirstCabrio, shown as 9FCabrio, spawns the 9F cabriolet, NINEF2.
-if (item == FirstCabrio) {
+// NineFCabrio, shown as 9FCabrio, spawns the 9F cabriolet, NINEF2.
+if (item == NineFCabrio) {
 	var veh = World.CreateVehicle("NINEF2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-// SecondCabrio, shown as 9F, spawns the 9F coupe, NINEF.
-if (item == SecondCabrio) {
+// NineF, shown as 9F, spawns the 9F coupe, NINEF.
+if (item == NineF) {
 	var veh = World.CreateVehicle("NINEF",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
@@ -395,7 +395,7 @@ if (item == Dukes) {
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Gauntletf) {
+if (item == GauntletRace) {
 	var veh = World.CreateVehicle("GAUNTLET2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
@@ -449,7 +449,7 @@ if (item == Slamvan) {
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Stallionf) {
+if (item == StallionRace) {
 	var veh = World.CreateVehicle("STALION2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
@@ -1220,7 +1220,7 @@ if (item == SANCHEZ) {
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == SANCHEZF) {
+if (item == SANCHEZ2) {
 	var veh = World.CreateVehicle("SANCHEZ2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
@@ -1362,8 +1362,8 @@ if (item == FuroreGT) {
 };
 	
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == JesterF) {
-	// JesterF maps to the Jester2 model, while Jester maps to Jester.
+if (item == JesterRace) {
+	// JesterRace maps to the Jester2 model, while Jester maps to Jester.
 	var veh = World.CreateVehicle("Jester2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
@@ -1479,7 +1479,7 @@ if (item == CoquetteClassic) {
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Coquettef) {
+if (item == Coquette3) {
 	var veh = World.CreateVehicle("COQUETTE3",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
@@ -1527,19 +1527,19 @@ if (item == Stinger) {
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Tornadofs) {
+if (item == TornadoRusty) {
 	var veh = World.CreateVehicle("Tornado2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Tornadhfof) {
+if (item == TornadoCabrioRusty) {
 	var veh = World.CreateVehicle("Tornado3",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Tornadoef) {
+if (item == TornadoCabrio) {
 	var veh = World.CreateVehicle("Tornado4",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
@@ -1579,8 +1579,8 @@ public NativeUI.UIMenuItem TurismoR;
 public NativeUI.UIMenuItem Vacca;
 public NativeUI.UIMenuItem Voltic;
 public NativeUI.UIMenuItem Zentorno;
-public NativeUI.UIMenuItem FirstCabrio;
-public NativeUI.UIMenuItem SecondCabrio;
+public NativeUI.UIMenuItem NineFCabrio;
+public NativeUI.UIMenuItem NineF;
 public NativeUI.UIMenuItem Alpha;
 public NativeUI.UIMenuItem Banshee;
 public NativeUI.UIMenuItem BlistaRace;
@@ -1596,7 +1596,7 @@ public NativeUI.UIMenuItem Feltzer;
 public NativeUI.UIMenuItem FuroreGT;
 public NativeUI.UIMenuItem Fusilade;
 public NativeUI.UIMenuItem Futo;
-public NativeUI.UIMenuItem JesterF;
+public NativeUI.UIMenuItem JesterRace;
 public NativeUI.UIMenuItem Jester;
 public NativeUI.UIMenuItem Khamelion;
 public NativeUI.UIMenuItem KurumaArmoured;
@@ -1611,7 +1611,7 @@ public NativeUI.UIMenuItem Sultan;
 public NativeUI.UIMenuItem Surano;
 public NativeUI.UIMenuItem Casco;
 public NativeUI.UIMenuItem CoquetteClassic;
-public NativeUI.UIMenuItem Coquettef;
+public NativeUI.UIMenuItem Coquette3;
 public NativeUI.UIMenuItem JB;
 public NativeUI.UIMenuItem Monroe;
 public NativeUI.UIMenuItem Peyote;
@@ -1619,9 +1619,9 @@ public NativeUI.UIMenuItem Pigalle;
 public NativeUI.UIMenuItem Roosevelt;
 public NativeUI.UIMenuItem StingerGT;
 public NativeUI.UIMenuItem Stinger;
-public NativeUI.UIMenuItem Tornadofs;
-public NativeUI.UIMenuItem Tornadhfof;
-public NativeUI.UIMenuItem Tornadoef;
+public NativeUI.UIMenuItem TornadoRusty;
+public NativeUI.UIMenuItem TornadoCabrioRusty;
+public NativeUI.UIMenuItem TornadoCabrio;
 public NativeUI.UIMenuItem Tornado;
 public NativeUI.UIMenuItem ZTYPE;
 public NativeUI.UIMenuItem Manana;
@@ -1641,7 +1641,7 @@ public NativeUI.UIMenuItem DominatorRace;
 public NativeUI.UIMenuItem Dominator;
 public NativeUI.UIMenuItem DukeODeath;
 public NativeUI.UIMenuItem Dukes;
-public NativeUI.UIMenuItem Gauntletf;
+public NativeUI.UIMenuItem GauntletRace;
 public NativeUI.UIMenuItem Gauntlet;
 public NativeUI.UIMenuItem HotKnife;
 public NativeUI.UIMenuItem Phoenix;
@@ -1650,7 +1650,7 @@ public NativeUI.UIMenuItem Ruiner;
 public NativeUI.UIMenuItem SabreTurbo;
 public NativeUI.UIMenuItem SlamvanLoseMC;
 public NativeUI.UIMenuItem Slamvan;
-public NativeUI.UIMenuItem Stallionf;
+public NativeUI.UIMenuItem StallionRace;
 public NativeUI.UIMenuItem Stallion;
 public NativeUI.UIMenuItem Vigero;
 public NativeUI.UIMenuItem Voodoo;
@@ -1778,7 +1778,7 @@ public NativeUI.UIMenuItem THRUST;
 public NativeUI.UIMenuItem HEXER;
 public NativeUI.UIMenuItem INNOVATION;
 public NativeUI.UIMenuItem SANCHEZ;
-public NativeUI.UIMenuItem SANCHEZF;
+public NativeUI.UIMenuItem SANCHEZ2;
 public NativeUI.UIMenuItem CARBONRS;
 public NativeUI.UIMenuItem BATI;
 public NativeUI.UIMenuItem BATIR;

@@ -451,13 +451,13 @@ Zentorno = new UIMenuItem("Zentorno", "");
             SuperCars.AddItem(Zentorno);
 			
 			
-// Field names and labels differ for some entries, such as FirstCabrio shown as 9FCabrio. Locate an
+// Field names and labels differ for some entries, such as NineFCabrio shown as 9FCabrio. Locate an
 // entry by its label text when matching what the player sees.
-FirstCabrio = new UIMenuItem("9FCabrio", "");
-            SportsCars.AddItem(FirstCabrio);
+NineFCabrio = new UIMenuItem("9FCabrio", "");
+            SportsCars.AddItem(NineFCabrio);
 			
-SecondCabrio  = new UIMenuItem("9F", "");
-            SportsCars.AddItem(SecondCabrio);
+NineF  = new UIMenuItem("9F", "");
+            SportsCars.AddItem(NineF);
 			
 Alpha  = new UIMenuItem("Alpha", "");
             SportsCars.AddItem(Alpha);
@@ -504,8 +504,8 @@ Fusilade   = new UIMenuItem("Fusilade", "");
 Futo = new UIMenuItem("Futo", "");
             SportsCars.AddItem(Futo);
 			
-JesterF = new UIMenuItem("Jester(Race)", "");
-            SportsCars.AddItem(JesterF);
+JesterRace = new UIMenuItem("Jester(Race)", "");
+            SportsCars.AddItem(JesterRace);
 			
 Jester = new UIMenuItem("Jester", "");
             SportsCars.AddItem(Jester);
@@ -552,8 +552,8 @@ CoquetteClassic = new UIMenuItem("Coquette Classic", "");
 			
 // The label Coquette also appears in SportsCars, but under a different field, so the two entries
 // are separate items.
-Coquettef = new UIMenuItem("Coquette", "");
-            SportsClassicCars.AddItem(Coquettef);
+Coquette3 = new UIMenuItem("Coquette", "");
+            SportsClassicCars.AddItem(Coquette3);
 			
 JB = new UIMenuItem("JB 700", "");
             SportsClassicCars.AddItem(JB);
@@ -576,14 +576,14 @@ Roosevelt = new UIMenuItem("Roosevelt", "");
 Stinger = new UIMenuItem("Stinger", "");
             SportsClassicCars.AddItem(Stinger);
 			
-Tornadofs = new UIMenuItem("Tornado(Rusty)", "");
-            SportsClassicCars.AddItem(Tornadofs);
+TornadoRusty = new UIMenuItem("Tornado(Rusty)", "");
+            SportsClassicCars.AddItem(TornadoRusty);
 			
-Tornadhfof = new UIMenuItem("Tornado Cabrio(Rusty)", "");
-            SportsClassicCars.AddItem(Tornadhfof);
+TornadoCabrioRusty = new UIMenuItem("Tornado Cabrio(Rusty)", "");
+            SportsClassicCars.AddItem(TornadoCabrioRusty);
 			
-Tornadoef = new UIMenuItem("Tornado Cabrio", "");
-            SportsClassicCars.AddItem(Tornadoef);
+TornadoCabrio = new UIMenuItem("Tornado Cabrio", "");
+            SportsClassicCars.AddItem(TornadoCabrio);
 			
 Tornado = new UIMenuItem("Tornado", "");
             SportsClassicCars.AddItem(Tornado);
@@ -645,8 +645,8 @@ DukeODeath = new UIMenuItem("Duke O'Death", "");
 Dukes = new UIMenuItem("Dukes", "");
             MusclesCars.AddItem(Dukes);
 			
-Gauntletf = new UIMenuItem("Gauntlet(Race)", "");
-            MusclesCars.AddItem(Gauntletf);
+GauntletRace = new UIMenuItem("Gauntlet(Race)", "");
+            MusclesCars.AddItem(GauntletRace);
 			
 Gauntlet = new UIMenuItem("Gauntlet", "");
             MusclesCars.AddItem(Gauntlet);
@@ -672,8 +672,8 @@ SlamvanLoseMC = new UIMenuItem("Slamvan(Lose MC)", "");
 Slamvan = new UIMenuItem("Slamvan", "");
             MusclesCars.AddItem(Slamvan);
 			
-Stallionf = new UIMenuItem("Stallion(Race)", "");
-            MusclesCars.AddItem(Stallionf);
+StallionRace = new UIMenuItem("Stallion(Race)", "");
+            MusclesCars.AddItem(StallionRace);
 			
 Stallion = new UIMenuItem("Stallion", "");
             MusclesCars.AddItem(Stallion);
@@ -1136,10 +1136,10 @@ INNOVATION = new UIMenuItem("INNOVATION", "");
 SANCHEZ = new UIMenuItem("SANCHEZ", "");
             Motorcycle.AddItem(SANCHEZ);
 			
-// SANCHEZF is shown as SANCHEZ, the same label as the entry above. The two are distinct item
+// SANCHEZ2 is shown as SANCHEZ, the same label as the entry above. The two are distinct item
 // references.
-SANCHEZF = new UIMenuItem("SANCHEZ", "");
-            Motorcycle.AddItem(SANCHEZF);
+SANCHEZ2 = new UIMenuItem("SANCHEZ", "");
+            Motorcycle.AddItem(SANCHEZ2);
 			
 CARBONRS = new UIMenuItem("CARBON RS", "");
             Motorcycle.AddItem(CARBONRS);

@@ -86,7 +86,7 @@ namespace PakistaniMenu
         private UIMenuColoredItem Surano = new UIMenuColoredItem("Surano", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Casco = new UIMenuColoredItem("Casco", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem CoquetteClassic = new UIMenuColoredItem("Coquette Classic", System.Drawing.Color.LightSkyBlue);
-        private UIMenuColoredItem Coquettef = new UIMenuColoredItem("Coquette", System.Drawing.Color.LightSkyBlue);
+        private UIMenuColoredItem Coquette3 = new UIMenuColoredItem("Coquette", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem JB = new UIMenuColoredItem("JB700", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Monroe = new UIMenuColoredItem("Monroe", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Peyote = new UIMenuColoredItem("Peyote", System.Drawing.Color.LightSkyBlue);
@@ -94,9 +94,9 @@ namespace PakistaniMenu
         private UIMenuColoredItem Roosevelt = new UIMenuColoredItem("Roosevelt", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem StingerGT = new UIMenuColoredItem("Stinger GT", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Stinger = new UIMenuColoredItem("Stinger", System.Drawing.Color.LightSkyBlue);
-        private UIMenuColoredItem Tornadofs = new UIMenuColoredItem("Tornado", System.Drawing.Color.LightSkyBlue);
-        private UIMenuColoredItem Tornadhfof = new UIMenuColoredItem("Tornado", System.Drawing.Color.LightSkyBlue);
-        private UIMenuColoredItem Tornadoef = new UIMenuColoredItem("Tornado", System.Drawing.Color.LightSkyBlue);
+        private UIMenuColoredItem TornadoRusty = new UIMenuColoredItem("Tornado", System.Drawing.Color.LightSkyBlue);
+        private UIMenuColoredItem TornadoCabrioRusty = new UIMenuColoredItem("Tornado", System.Drawing.Color.LightSkyBlue);
+        private UIMenuColoredItem TornadoCabrio = new UIMenuColoredItem("Tornado", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Tornado = new UIMenuColoredItem("Tornado", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem ZTYPE = new UIMenuColoredItem("Z-Type", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Manana = new UIMenuColoredItem("Midget", System.Drawing.Color.LightSkyBlue);
@@ -113,7 +113,7 @@ namespace PakistaniMenu
         private UIMenuColoredItem BeeJayXL = new UIMenuColoredItem("Beejay XL", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem CavalcadeMK2 = new UIMenuColoredItem("Cavalcade MK 2", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Cavalcade = new UIMenuColoredItem("Cavalcade", System.Drawing.Color.LightSkyBlue);
-        private UIMenuColoredItem Gauntletf = new UIMenuColoredItem("Gauntlet Hellfire", System.Drawing.Color.LightSkyBlue);
+        private UIMenuColoredItem GauntletRace = new UIMenuColoredItem("Gauntlet Hellfire", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Gauntlet = new UIMenuColoredItem("Gauntlet", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem DukeODeath = new UIMenuColoredItem("Duke O Death", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Dukes = new UIMenuColoredItem("Dukes", System.Drawing.Color.LightSkyBlue);
@@ -126,7 +126,7 @@ namespace PakistaniMenu
         private UIMenuColoredItem SlamvanLoseMC = new UIMenuColoredItem("Slamvan", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Slamvan = new UIMenuColoredItem("Slamvan", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Ruiner = new UIMenuColoredItem("Ruiner", System.Drawing.Color.LightSkyBlue);
-        private UIMenuColoredItem Stallionf = new UIMenuColoredItem("Stallion", System.Drawing.Color.LightSkyBlue);
+        private UIMenuColoredItem StallionRace = new UIMenuColoredItem("Stallion", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Stallion = new UIMenuColoredItem("Stallion", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Regina = new UIMenuColoredItem("Regina", System.Drawing.Color.LightSkyBlue);
         private UIMenuColoredItem Blade = new UIMenuColoredItem("Blade", System.Drawing.Color.LightSkyBlue);
@@ -160,7 +160,7 @@ namespace PakistaniMenu
             _vehicleMenu.AddItem(RapidGT);
             _vehicleMenu.AddItem(Schwartzer);
             _vehicleMenu.AddItem(Casco);
-            _vehicleMenu.AddItem(Coquettef);
+            _vehicleMenu.AddItem(Coquette3);
             _vehicleMenu.AddItem(JB);
             _vehicleMenu.AddItem(Monroe);
             _vehicleMenu.AddItem(Peyote);
@@ -168,13 +168,13 @@ namespace PakistaniMenu
             _vehicleMenu.AddItem(Roosevelt);
             _vehicleMenu.AddItem(StingerGT);
             _vehicleMenu.AddItem(Stinger);
-            _vehicleMenu.AddItem(Tornadofs);
-            _vehicleMenu.AddItem(Tornadhfof);
+            _vehicleMenu.AddItem(TornadoRusty);
+            _vehicleMenu.AddItem(TornadoCabrioRusty);
             _vehicleMenu.AddItem(ZTYPE);
             _vehicleMenu.AddItem(Sultan);
             _vehicleMenu.AddItem(Surano);
             _vehicleMenu.AddItem(CoquetteClassic);
-            _vehicleMenu.AddItem(Tornadoef);
+            _vehicleMenu.AddItem(TornadoCabrio);
             _vehicleMenu.AddItem(Tornado);
             _vehicleMenu.AddItem(Manana);
             _vehicleMenu.AddItem(Cognoscenti);
@@ -193,7 +193,7 @@ namespace PakistaniMenu
             _vehicleMenu.AddItem(Dominator);
             _vehicleMenu.AddItem(DukeODeath);
             _vehicleMenu.AddItem(Dukes);
-            _vehicleMenu.AddItem(Gauntletf);
+            _vehicleMenu.AddItem(GauntletRace);
             _vehicleMenu.AddItem(Gauntlet);
             _vehicleMenu.AddItem(HotKnife);
             _vehicleMenu.AddItem(Phoenix);
@@ -202,7 +202,7 @@ namespace PakistaniMenu
             _vehicleMenu.AddItem(SabreTurbo);
             _vehicleMenu.AddItem(SlamvanLoseMC);
             _vehicleMenu.AddItem(Slamvan);
-            _vehicleMenu.AddItem(Stallionf);
+            _vehicleMenu.AddItem(StallionRace);
             _vehicleMenu.AddItem(Stallion);
             _vehicleMenu.AddItem(Vigero);
             _vehicleMenu.AddItem(Voodoo);
@@ -300,7 +300,7 @@ namespace PakistaniMenu
             };
             _vehicleMenu.OnItemSelect += (sender, item, index) =>
             {
-                if (item == Coquettef)
+                if (item == Coquette3)
                 {
                     var veh = GTA.World.CreateVehicle(new Model("COQUETTE3"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
@@ -367,19 +367,19 @@ namespace PakistaniMenu
             };
             _vehicleMenu.OnItemSelect += (sender, item, index) =>
             {
-                if (item == Tornadofs)
+                if (item == TornadoRusty)
                 {
-                    // Tornadofs and Tornadhfof both show "Tornado" in the menu but spawn Tornado2
-                    // and Tornado3. The reference test is the only thing that keeps them apart, so
-                    // copying one field into the other would make both entries spawn the same
-                    // model.
+                    // TornadoRusty and TornadoCabrioRusty both show "Tornado" in the menu but spawn
+                    // Tornado2 and Tornado3. The reference test is the only thing that keeps them
+                    // apart, so copying one field into the other would make both entries spawn the
+                    // same model.
                     var veh = GTA.World.CreateVehicle(new Model("Tornado2"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
                 }
             };
             _vehicleMenu.OnItemSelect += (sender, item, index) =>
             {
-                if (item == Tornadhfof)
+                if (item == TornadoCabrioRusty)
                 {
                     var veh = GTA.World.CreateVehicle(new Model("Tornado3"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
@@ -387,7 +387,7 @@ namespace PakistaniMenu
             };
             _vehicleMenu.OnItemSelect += (sender, item, index) =>
             {
-                if (item == Tornadoef)
+                if (item == TornadoCabrio)
                 {
                     var veh = GTA.World.CreateVehicle(new Model("Tornado4"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
@@ -550,7 +550,7 @@ namespace PakistaniMenu
             };
             _vehicleMenu.OnItemSelect += (sender, item, index) =>
             {
-                if (item == Gauntletf)
+                if (item == GauntletRace)
                 {
                     var veh = GTA.World.CreateVehicle(new Model("GAUNTLET2"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
@@ -624,10 +624,10 @@ namespace PakistaniMenu
             };
             _vehicleMenu.OnItemSelect += (sender, item, index) =>
             {
-                if (item == Stallionf)
+                if (item == StallionRace)
                 {
-                    // Stallionf and Stallion share the label "Stallion" but spawn STALLION2 and
-                    // STALLION. As with the other repeated labels, the field reference decides the
+                    // StallionRace and Stallion share the label "Stallion" but spawn STALION2 and
+                    // STALION. As with the other repeated labels, the field reference decides the
                     // model.
                     var veh = GTA.World.CreateVehicle(new Model("STALION2"), playerPed.Position);
                     playerPed.Task.WarpIntoVehicle(veh, VehicleSeat.Driver);
