@@ -72,28 +72,28 @@ public partial class PakistanMenuV : Script
         UIMenuItem Prairie { get { return owner.Prairie; } }
         UIMenuItem Rhapsody { get { return owner.Rhapsody; } }
         UIMenuItem Bison { get { return owner.Bison; } }
-        UIMenuItem Bisonc { get { return owner.Bisonc; } }
-        UIMenuItem Bisonb { get { return owner.Bisonb; } }
+        UIMenuItem BisonConstruction { get { return owner.BisonConstruction; } }
+        UIMenuItem BisonBackrack { get { return owner.BisonBackrack; } }
         UIMenuItem Bobcat { get { return owner.Bobcat; } }
         UIMenuItem Ratloader { get { return owner.Ratloader; } }
-        UIMenuItem Ratloaderr { get { return owner.Ratloaderr; } }
+        UIMenuItem RatloaderRusty { get { return owner.RatloaderRusty; } }
         UIMenuItem Sadler { get { return owner.Sadler; } }
-        UIMenuItem Sadlers { get { return owner.Sadlers; } }
-        UIMenuItem Airport { get { return owner.Airport; } }
-        UIMenuItem Bull { get { return owner.Bull; } }
+        UIMenuItem SadlerSnow { get { return owner.SadlerSnow; } }
+        UIMenuItem AirportTug { get { return owner.AirportTug; } }
+        UIMenuItem Bulldozer { get { return owner.Bulldozer; } }
         UIMenuItem BusAirport { get { return owner.BusAirport; } }
-        UIMenuItem Busc { get { return owner.Busc; } }
-        UIMenuItem Bust { get { return owner.Bust; } }
-        UIMenuItem Busr { get { return owner.Busr; } }
-        UIMenuItem Cad { get { return owner.Cad; } }
+        UIMenuItem BusCity { get { return owner.BusCity; } }
+        UIMenuItem BusTour { get { return owner.BusTour; } }
+        UIMenuItem BusRental { get { return owner.BusRental; } }
+        UIMenuItem Caddy { get { return owner.Caddy; } }
         UIMenuItem Coach { get { return owner.Coach; } }
-        UIMenuItem For { get { return owner.For; } }
-        UIMenuItem Trac { get { return owner.Trac; } }
-        UIMenuItem Tract { get { return owner.Tract; } }
-        UIMenuItem Tractoe { get { return owner.Tractoe; } }
-        UIMenuItem Tracto { get { return owner.Tracto; } }
-        UIMenuItem Trash { get { return owner.Trash; } }
-        UIMenuItem Tras { get { return owner.Tras; } }
+        UIMenuItem Forklift { get { return owner.Forklift; } }
+        UIMenuItem TractorRusty { get { return owner.TractorRusty; } }
+        UIMenuItem Tractor { get { return owner.Tractor; } }
+        UIMenuItem TractorSnow { get { return owner.TractorSnow; } }
+        UIMenuItem TractorSnowAgain { get { return owner.TractorSnowAgain; } }
+        UIMenuItem TrashmasterRusty { get { return owner.TrashmasterRusty; } }
+        UIMenuItem Trashmaster { get { return owner.Trashmaster; } }
         UIMenuItem PakistanTractor { get { return owner.PakistanTractor; } }
         UIMenuItem Bolan { get { return owner.Bolan; } }
         UIMenuItem cd70 { get { return owner.cd70; } }
@@ -578,21 +578,20 @@ public partial class PakistanMenuV : Script
             }
         }
 
-        public void OnBisoncSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnBisonConstructionSelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Bisonc)
+            if (item == BisonConstruction)
             {
-                // Bisonc spawns "BISON2" and Bisonb spawns "BISON3", so the letter at the end of
-                // each field name gives no clue to the model number. Go by the string when editing
-                // these two handlers.
+                // BisonConstruction spawns "BISON2" and BisonBackrack spawns "BISON3". Go by the
+                // string when editing these two handlers.
                 Vehicle vehicle = World.CreateVehicle("BISON2", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
 
-        public void OnBisonbSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnBisonBackrackSelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Bisonb)
+            if (item == BisonBackrack)
             {
                 Vehicle vehicle = World.CreateVehicle("BISON3", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
@@ -617,11 +616,11 @@ public partial class PakistanMenuV : Script
             }
         }
 
-        public void OnRatloaderrSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnRatloaderRustySelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Ratloaderr)
+            if (item == RatloaderRusty)
             {
-                // Ratloaderr spawns "RATLOADER2", and the Ratloader handler above uses
+                // RatloaderRusty spawns "RATLOADER2", and the Ratloader handler above uses
                 // "RATLOADER".
                 Vehicle vehicle = World.CreateVehicle("RATLOADER2", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
@@ -637,31 +636,31 @@ public partial class PakistanMenuV : Script
             }
         }
 
-        public void OnSadlersSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnSadlerSnowSelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Sadlers)
+            if (item == SadlerSnow)
             {
-                // Sadlers spawns "SADLER2", and the Sadler handler above uses "SADLER".
+                // SadlerSnow spawns "SADLER2", and the Sadler handler above uses "SADLER".
                 Vehicle vehicle = World.CreateVehicle("SADLER2", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
 
-        public void OnAirportSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnAirportTugSelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Airport)
+            if (item == AirportTug)
             {
-                // From here on the field names differ from the model names; for example, Airport
-                // spawns "AIRTUG" and Bull spawns "BULLDOZER". To find the handler for a given
+                // From here on the field names differ from the model names; for example, AirportTug
+                // spawns "AIRTUG" and BusCity spawns "BUS". To find the handler for a given
                 // vehicle, search for the model string rather than the entry name.
                 Vehicle vehicle = World.CreateVehicle("AIRTUG", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
 
-        public void OnBullSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnBulldozerSelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Bull)
+            if (item == Bulldozer)
             {
                 Vehicle vehicle = World.CreateVehicle("BULLDOZER", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
@@ -677,38 +676,38 @@ public partial class PakistanMenuV : Script
             }
         }
 
-        public void OnBuscSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnBusCitySelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Busc)
+            if (item == BusCity)
             {
-                // Busc, Bust and Busr spawn "BUS", "TOURBUS" and "RENTALBUS" in turn. BusAirport
-                // above uses "AIRBUS", so all four bus handlers give distinct models.
+                // BusCity, BusTour and BusRental spawn "BUS", "TOURBUS" and "RENTALBUS" in turn.
+                // BusAirport above uses "AIRBUS", so all four bus handlers give distinct models.
                 Vehicle vehicle = World.CreateVehicle("BUS", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
 
-        public void OnBustSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnBusTourSelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Bust)
+            if (item == BusTour)
             {
                 Vehicle vehicle = World.CreateVehicle("TOURBUS", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
 
-        public void OnBusrSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnBusRentalSelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Busr)
+            if (item == BusRental)
             {
                 Vehicle vehicle = World.CreateVehicle("RENTALBUS", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
 
-        public void OnCadSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnCaddySelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Cad)
+            if (item == Caddy)
             {
                 Vehicle vehicle = World.CreateVehicle("CADDY", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
@@ -724,67 +723,65 @@ public partial class PakistanMenuV : Script
             }
         }
 
-        public void OnForSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnForkliftSelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == For)
+            if (item == Forklift)
             {
                 Vehicle vehicle = World.CreateVehicle("FORKLIFT", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
 
-        public void OnTracSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnTractorRustySelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Trac)
+            if (item == TractorRusty)
             {
-                // Trac spawns "TRACTOR2" and Tract below spawns plain "TRACTOR", so the shorter
-                // field name does not mean the base model.
+                // TractorRusty spawns "TRACTOR2" and Tractor below spawns plain "TRACTOR".
                 Vehicle vehicle = World.CreateVehicle("TRACTOR2", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
 
-        public void OnTractSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnTractorSelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Tract)
+            if (item == Tractor)
             {
                 Vehicle vehicle = World.CreateVehicle("TRACTOR", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
 
-        public void OnTractoeSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnTractorSnowSelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Tractoe)
+            if (item == TractorSnow)
             {
                 Vehicle vehicle = World.CreateVehicle("TRACTOR3", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
 
-        public void OnTractoSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnTractorSnowAgainSelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Tracto)
+            if (item == TractorSnowAgain)
             {
                 Vehicle vehicle = World.CreateVehicle("TRACTOR3", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
 
-        public void OnTrashSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnTrashmasterRustySelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Trash)
+            if (item == TrashmasterRusty)
             {
-                // Trash spawns "TRASH2" and Tras below spawns plain "TRASH", so here
-                // too the shorter field name does not mark the base model.
+                // TrashmasterRusty spawns "TRASH2" and Trashmaster below spawns plain "TRASH".
                 Vehicle vehicle = World.CreateVehicle("TRASH2", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);
             }
         }
 
-        public void OnTrasSelect(UIMenu sender, UIMenuItem item, int index)
+        public void OnTrashmasterSelect(UIMenu sender, UIMenuItem item, int index)
         {
-            if (item == Tras)
+            if (item == Trashmaster)
             {
                 Vehicle vehicle = World.CreateVehicle("TRASH", owner.playerPed.Position);
                 owner.playerPed.Task.WarpIntoVehicle(vehicle, VehicleSeat.Driver);

@@ -929,13 +929,13 @@ if (item == Bison) {
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Bisonc) {
+if (item == BisonConstruction) {
 	var veh = World.CreateVehicle("BISON2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Bisonb) {
+if (item == BisonBackrack) {
 	var veh = World.CreateVehicle("BISON3",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
@@ -953,7 +953,7 @@ if (item == Ratloader) {
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Ratloaderr) {
+if (item == RatloaderRusty) {
 	var veh = World.CreateVehicle("RATLOADER2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
@@ -965,19 +965,19 @@ if (item == Sadler) {
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Sadlers) {
+if (item == SadlerSnow) {
 	var veh = World.CreateVehicle("SADLER2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Airport) {
+if (item == AirportTug) {
 	var veh = World.CreateVehicle("AIRTUG",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Bull) {
+if (item == Bulldozer) {
 	var veh = World.CreateVehicle("bulldozer",  playerPed.Position);
 	// From here the model strings are lower case. This changes nothing, because model name hashing
 	// ignores case.
@@ -991,25 +991,25 @@ if (item == BusAirport) {
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Busc) {
+if (item == BusCity) {
 	var veh = World.CreateVehicle("bus",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Bust) {
+if (item == BusTour) {
 	var veh = World.CreateVehicle("tourbus",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Busr) {
+if (item == BusRental) {
 	var veh = World.CreateVehicle("rentalbus",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Cad) {
+if (item == Caddy) {
 	var veh = World.CreateVehicle("caddy",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
@@ -1021,43 +1021,43 @@ if (item == Coach) {
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == For) {
+if (item == Forklift) {
 	var veh = World.CreateVehicle("forklift",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Trac) {
+if (item == TractorRusty) {
 	var veh = World.CreateVehicle("tractor2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Tract) {
+if (item == Tractor) {
 	var veh = World.CreateVehicle("tractor",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Tractoe) {
+if (item == TractorSnow) {
 	var veh = World.CreateVehicle("tractor3",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Tracto) {
+if (item == TractorSnowAgain) {
 	var veh = World.CreateVehicle("tractor3",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Trash) {
+if (item == TrashmasterRusty) {
 	var veh = World.CreateVehicle("trash2",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
 };
 trainerMenu.OnItemSelect += (sender, item, index) => {
-if (item == Tras) {
+if (item == Trashmaster) {
 	var veh = World.CreateVehicle("trash",  playerPed.Position);
 	playerPed.Task.WarpIntoVehicle(veh,  VehicleSeat.Driver);
 	}
@@ -1730,28 +1730,28 @@ public NativeUI.UIMenuItem Panto;
 public NativeUI.UIMenuItem Prairie;
 public NativeUI.UIMenuItem Rhapsody;
 public NativeUI.UIMenuItem Bison;
-public NativeUI.UIMenuItem Bisonc;
-public NativeUI.UIMenuItem Bisonb;
+public NativeUI.UIMenuItem BisonConstruction;
+public NativeUI.UIMenuItem BisonBackrack;
 public NativeUI.UIMenuItem Bobcat;
 public NativeUI.UIMenuItem Ratloader;
-public NativeUI.UIMenuItem Ratloaderr;
+public NativeUI.UIMenuItem RatloaderRusty;
 public NativeUI.UIMenuItem Sadler;
-public NativeUI.UIMenuItem Sadlers;
-public NativeUI.UIMenuItem Airport;
-public NativeUI.UIMenuItem Bull;
+public NativeUI.UIMenuItem SadlerSnow;
+public NativeUI.UIMenuItem AirportTug;
+public NativeUI.UIMenuItem Bulldozer;
 public NativeUI.UIMenuItem BusAirport;
-public NativeUI.UIMenuItem Busc;
-public NativeUI.UIMenuItem Bust;
-public NativeUI.UIMenuItem Busr;
-public NativeUI.UIMenuItem Cad;
+public NativeUI.UIMenuItem BusCity;
+public NativeUI.UIMenuItem BusTour;
+public NativeUI.UIMenuItem BusRental;
+public NativeUI.UIMenuItem Caddy;
 public NativeUI.UIMenuItem Coach;
-public NativeUI.UIMenuItem For;
-public NativeUI.UIMenuItem Trac;
-public NativeUI.UIMenuItem Tract;
-public NativeUI.UIMenuItem Tractoe;
-public NativeUI.UIMenuItem Tracto;
-public NativeUI.UIMenuItem Trash;
-public NativeUI.UIMenuItem Tras;
+public NativeUI.UIMenuItem Forklift;
+public NativeUI.UIMenuItem TractorRusty;
+public NativeUI.UIMenuItem Tractor;
+public NativeUI.UIMenuItem TractorSnow;
+public NativeUI.UIMenuItem TractorSnowAgain;
+public NativeUI.UIMenuItem TrashmasterRusty;
+public NativeUI.UIMenuItem Trashmaster;
 public NativeUI.UIMenuItem PakistanTractor;
 public NativeUI.UIMenuItem Bolan;
 public NativeUI.UIMenuItem cd70;

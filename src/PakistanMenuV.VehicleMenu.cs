@@ -958,13 +958,13 @@ Bison = new UIMenuItem("Bison", "");
             PickupVehicle.AddItem(Bison);
 		    PickupVehicle.OnItemSelect += spawnHandlers.OnBisonSelect;
 			
-Bisonc = new UIMenuItem("Bison(Construction)", "");
-            PickupVehicle.AddItem(Bisonc);
-		    PickupVehicle.OnItemSelect += spawnHandlers.OnBisoncSelect;
+BisonConstruction = new UIMenuItem("Bison(Construction)", "");
+            PickupVehicle.AddItem(BisonConstruction);
+		    PickupVehicle.OnItemSelect += spawnHandlers.OnBisonConstructionSelect;
 			
-Bisonb = new UIMenuItem("Bison(Backrack)", "");
-            PickupVehicle.AddItem(Bisonb);
-		    PickupVehicle.OnItemSelect += spawnHandlers.OnBisonbSelect;
+BisonBackrack = new UIMenuItem("Bison(Backrack)", "");
+            PickupVehicle.AddItem(BisonBackrack);
+		    PickupVehicle.OnItemSelect += spawnHandlers.OnBisonBackrackSelect;
 			
 Bobcat = new UIMenuItem("Bobcat", "");
             PickupVehicle.AddItem(Bobcat);
@@ -974,82 +974,82 @@ Ratloader = new UIMenuItem("Ratloader", "");
             PickupVehicle.AddItem(Ratloader);
 		    PickupVehicle.OnItemSelect += spawnHandlers.OnRatloaderSelect;
 			
-Ratloaderr = new UIMenuItem("Ratloader(Rusty)", "");
-            PickupVehicle.AddItem(Ratloaderr);
-		    PickupVehicle.OnItemSelect += spawnHandlers.OnRatloaderrSelect;
+RatloaderRusty = new UIMenuItem("Ratloader(Rusty)", "");
+            PickupVehicle.AddItem(RatloaderRusty);
+		    PickupVehicle.OnItemSelect += spawnHandlers.OnRatloaderRustySelect;
 			
 Sadler = new UIMenuItem("Sadler", "");
             PickupVehicle.AddItem(Sadler);
 		    PickupVehicle.OnItemSelect += spawnHandlers.OnSadlerSelect;
 
-Sadlers = new UIMenuItem("Sadler(Snow)", "");
-            PickupVehicle.AddItem(Sadlers);
-		    PickupVehicle.OnItemSelect += spawnHandlers.OnSadlersSelect;
+SadlerSnow = new UIMenuItem("Sadler(Snow)", "");
+            PickupVehicle.AddItem(SadlerSnow);
+		    PickupVehicle.OnItemSelect += spawnHandlers.OnSadlerSnowSelect;
 			
 			
 // The service list holds work vehicles and buses. Each entry is added to the menu in the order
 // shown.
-Airport = new UIMenuItem("Airport Tug", "");
-            ServiceVehicle.AddItem(Airport);
-		    ServiceVehicle.OnItemSelect += spawnHandlers.OnAirportSelect;
+AirportTug = new UIMenuItem("Airport Tug", "");
+            ServiceVehicle.AddItem(AirportTug);
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnAirportTugSelect;
 			
-Bull = new UIMenuItem("BullDozer", "");
-            ServiceVehicle.AddItem(Bull);
-		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBullSelect;
+Bulldozer = new UIMenuItem("BullDozer", "");
+            ServiceVehicle.AddItem(Bulldozer);
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBulldozerSelect;
 			
 BusAirport = new UIMenuItem("Bus(Airport)", "");
             ServiceVehicle.AddItem(BusAirport);
 		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBusAirportSelect;
 			
-Busc = new UIMenuItem("Bus(City)", "");
-            ServiceVehicle.AddItem(Busc);
-		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBuscSelect;
+BusCity = new UIMenuItem("Bus(City)", "");
+            ServiceVehicle.AddItem(BusCity);
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBusCitySelect;
 			
-Bust = new UIMenuItem("Bus(Tour)", "");
-            ServiceVehicle.AddItem(Bust);
-		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBustSelect;
+BusTour = new UIMenuItem("Bus(Tour)", "");
+            ServiceVehicle.AddItem(BusTour);
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBusTourSelect;
 			
-Busr = new UIMenuItem("Bus(Rental)", "");
-            ServiceVehicle.AddItem(Busr);
-		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBusrSelect;
+BusRental = new UIMenuItem("Bus(Rental)", "");
+            ServiceVehicle.AddItem(BusRental);
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnBusRentalSelect;
 			
-Cad = new UIMenuItem("Caddy", "");
-            ServiceVehicle.AddItem(Cad);
-		    ServiceVehicle.OnItemSelect += spawnHandlers.OnCadSelect;
+Caddy = new UIMenuItem("Caddy", "");
+            ServiceVehicle.AddItem(Caddy);
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnCaddySelect;
 			
 Coach = new UIMenuItem("Coach", "");
             ServiceVehicle.AddItem(Coach);
 		    ServiceVehicle.OnItemSelect += spawnHandlers.OnCoachSelect;
 			
-For = new UIMenuItem("Forklift", "");
-            ServiceVehicle.AddItem(For);
-		    ServiceVehicle.OnItemSelect += spawnHandlers.OnForSelect;
+Forklift = new UIMenuItem("Forklift", "");
+            ServiceVehicle.AddItem(Forklift);
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnForkliftSelect;
 			
-Trac = new UIMenuItem("Tractor(Rusty)", "");
-            ServiceVehicle.AddItem(Trac);
-		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTracSelect;
+TractorRusty = new UIMenuItem("Tractor(Rusty)", "");
+            ServiceVehicle.AddItem(TractorRusty);
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTractorRustySelect;
 			
-Tract = new UIMenuItem("Tractor", "");
-            ServiceVehicle.AddItem(Tract);
-		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTractSelect;
+Tractor = new UIMenuItem("Tractor", "");
+            ServiceVehicle.AddItem(Tractor);
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTractorSelect;
 			
-Tractoe = new UIMenuItem("Tractor(Snow)", "");
-            ServiceVehicle.AddItem(Tractoe);
-		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTractoeSelect;
+TractorSnow = new UIMenuItem("Tractor(Snow)", "");
+            ServiceVehicle.AddItem(TractorSnow);
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTractorSnowSelect;
 			
 // This shares the label Tractor(Snow) with the entry just above, so the two look identical in the
 // list. Only the field reference tells them apart.
-Tracto = new UIMenuItem("Tractor(Snow)", "");
-            ServiceVehicle.AddItem(Tracto);
-		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTractoSelect;
+TractorSnowAgain = new UIMenuItem("Tractor(Snow)", "");
+            ServiceVehicle.AddItem(TractorSnowAgain);
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTractorSnowAgainSelect;
 			
-Trash = new UIMenuItem("Trashmaster(Rusty)", "");
-            ServiceVehicle.AddItem(Trash);
-		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTrashSelect;
+TrashmasterRusty = new UIMenuItem("Trashmaster(Rusty)", "");
+            ServiceVehicle.AddItem(TrashmasterRusty);
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTrashmasterRustySelect;
 			
-Tras = new UIMenuItem("Trashmaster", "");
-            ServiceVehicle.AddItem(Tras);
-		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTrasSelect;
+Trashmaster = new UIMenuItem("Trashmaster", "");
+            ServiceVehicle.AddItem(Trashmaster);
+		    ServiceVehicle.OnItemSelect += spawnHandlers.OnTrashmasterSelect;
 			
 			
 			//PakistanCars
