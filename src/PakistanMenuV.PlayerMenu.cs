@@ -39,7 +39,7 @@ public partial class PakistanMenuV : Script
         // Kill Player acts once. Kill Player T installs a kill that repeats every frame; see its
         // handler below.
         NativeUI.UIMenuItem PlayerKill = new NativeUI.UIMenuItem("Kill Player", "Kill player");
-        NativeUI.UIMenuItem PlayerKillk = new NativeUI.UIMenuItem("Kill Player T", "Kill player forever");
+        NativeUI.UIMenuItem PlayerKillForever = new NativeUI.UIMenuItem("Kill Player T", "Kill player forever");
         // The entries are kept in order 0 to 5 so that a list index equals the wanted level it
         // stands for. Inserting or reordering entries breaks the mapping in the change handler
         // below.
@@ -126,7 +126,7 @@ public partial class PakistanMenuV : Script
         NativeUI.UIMenuItem A_F_O_GENSTREET_01_P = new NativeUI.UIMenuItem("A_F_O_GENSTREET_01_P");
         NativeUI.UIMenuItem A_F_O_INDIAN_01 = new NativeUI.UIMenuItem("A_F_O_INDIAN_01");
         NativeUI.UIMenuItem A_F_O_KTOWN_01 = new NativeUI.UIMenuItem("A_F_O_KTOWN_01");
-        NativeUI.UIMenuItem A_F_O_SALTON_01_P2 = new NativeUI.UIMenuItem("A_F_M_SALTON_01_P");
+        NativeUI.UIMenuItem A_F_M_SALTON_01_PAgain = new NativeUI.UIMenuItem("A_F_M_SALTON_01_P");
         NativeUI.UIMenuItem A_F_O_SALTON_01 = new NativeUI.UIMenuItem("A_F_O_SALTON_01");
         NativeUI.UIMenuItem A_F_O_SALTON_01_P = new NativeUI.UIMenuItem("A_F_O_SALTON_01_P");
         NativeUI.UIMenuItem A_F_O_SOUCENT_02 = new NativeUI.UIMenuItem("A_F_O_SOUCENT_02");
@@ -164,7 +164,7 @@ public partial class PakistanMenuV : Script
         // Every item above is added in the order it was created, then the models of
         // PakistanMenuV.PlayerMenuHandlers.cs follow, each with its handler.
         menu.AddItem(PlayerKill);
-        menu.AddItem(PlayerKillk);
+        menu.AddItem(PlayerKillForever);
         menu.AddItem(SetWantedLevel);
         menu.AddItem(NearestPedKill);
         menu.AddItem(NearestPedFightAgainst);
@@ -240,7 +240,7 @@ public partial class PakistanMenuV : Script
         menu.AddItem(A_F_O_GENSTREET_01_P);
         menu.AddItem(A_F_O_INDIAN_01);
         menu.AddItem(A_F_O_KTOWN_01);
-        menu.AddItem(A_F_O_SALTON_01_P2);
+        menu.AddItem(A_F_M_SALTON_01_PAgain);
         menu.AddItem(A_F_O_SALTON_01);
         menu.AddItem(A_F_O_SALTON_01_P);
         menu.AddItem(A_F_O_SOUCENT_02);
@@ -476,7 +476,7 @@ public partial class PakistanMenuV : Script
         };
         menu.OnItemSelect += (sender, item, index) =>
         {
-            if (item == PlayerKillk)
+            if (item == PlayerKillForever)
             {
                 // Adds a handler to the script's Tick event, which runs every frame for as long as
                 // the script runs. The handler is never removed, so the character is killed on
@@ -977,7 +977,7 @@ public partial class PakistanMenuV : Script
         };
         menu.OnItemSelect += (sender, item, index) =>
         {
-            if (item == A_F_O_SALTON_01_P2)
+            if (item == A_F_M_SALTON_01_PAgain)
             {
                 Game.Player.ChangeModel("A_F_M_SALTON_01_P");
             }
