@@ -387,23 +387,19 @@ public class ModKit : Script
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_DHILL_01) { GTA.Game.Player.ChangeModel("A_M_Y_DHILL_01"); } };
                 }
                 if (true) {
-                    // Here the local variable's name and the label differ. Only the label and the
-                    // ChangeModel string decide what the player sees and which model loads. The
-                    // local is used only to match the selected instance, so its name has no effect
-                    // at runtime.
-                    UIMenuItem A_M_M_MALIBU_01f = new UIMenuItem("A_M_Y_DOWNTOWN_01");
-                    _pedsMenu.AddItem(A_M_M_MALIBU_01f);
-                    _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_MALIBU_01f) { GTA.Game.Player.ChangeModel("A_M_Y_DOWNTOWN_01"); } };
+                    UIMenuItem A_M_Y_DOWNTOWN_01 = new UIMenuItem("A_M_Y_DOWNTOWN_01");
+                    _pedsMenu.AddItem(A_M_Y_DOWNTOWN_01);
+                    _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_DOWNTOWN_01) { GTA.Game.Player.ChangeModel("A_M_Y_DOWNTOWN_01"); } };
                 }
                 if (true) {
-                    UIMenuItem A_M_M_MALIBU_01d = new UIMenuItem("A_M_Y_EPSILON_01");
-                    _pedsMenu.AddItem(A_M_M_MALIBU_01d);
-                    _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_MALIBU_01d) { GTA.Game.Player.ChangeModel("A_M_Y_EPSILON_01"); } };
+                    UIMenuItem A_M_Y_EPSILON_01 = new UIMenuItem("A_M_Y_EPSILON_01");
+                    _pedsMenu.AddItem(A_M_Y_EPSILON_01);
+                    _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_EPSILON_01) { GTA.Game.Player.ChangeModel("A_M_Y_EPSILON_01"); } };
                 }
                 if (true) {
-                    UIMenuItem A_M_M_MALIBU_01g = new UIMenuItem("A_M_Y_EPSILON_02");
-                    _pedsMenu.AddItem(A_M_M_MALIBU_01g);
-                    _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_MALIBU_01g) { GTA.Game.Player.ChangeModel("A_M_Y_EPSILON_02"); } };
+                    UIMenuItem A_M_Y_EPSILON_02 = new UIMenuItem("A_M_Y_EPSILON_02");
+                    _pedsMenu.AddItem(A_M_Y_EPSILON_02);
+                    _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_EPSILON_02) { GTA.Game.Player.ChangeModel("A_M_Y_EPSILON_02"); } };
                 }
                 if (true) {
                     UIMenuItem A_M_Y_GENSTREET_01 = new UIMenuItem("A_M_Y_GENSTREET_01");
@@ -411,14 +407,14 @@ public class ModKit : Script
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_GENSTREET_01) { GTA.Game.Player.ChangeModel("A_M_Y_GENSTREET_01"); } };
                 }
                 if (true) {
-                    UIMenuItem A_M_M_MALIBU_01a = new UIMenuItem("A_M_Y_GENSTREET_02");
-                    _pedsMenu.AddItem(A_M_M_MALIBU_01a);
-                    _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_MALIBU_01a) { GTA.Game.Player.ChangeModel("A_M_Y_GENSTREET_02"); } };
+                    UIMenuItem A_M_Y_GENSTREET_02 = new UIMenuItem("A_M_Y_GENSTREET_02");
+                    _pedsMenu.AddItem(A_M_Y_GENSTREET_02);
+                    _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_GENSTREET_02) { GTA.Game.Player.ChangeModel("A_M_Y_GENSTREET_02"); } };
                 }
                 if (true) {
-                    UIMenuItem A_M_M_MALIBU_01ab = new UIMenuItem("A_M_Y_GOLFER_01");
-                    _pedsMenu.AddItem(A_M_M_MALIBU_01ab);
-                    _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_MALIBU_01ab) { GTA.Game.Player.ChangeModel("A_M_Y_GOLFER_01"); } };
+                    UIMenuItem A_M_Y_GOLFER_01 = new UIMenuItem("A_M_Y_GOLFER_01");
+                    _pedsMenu.AddItem(A_M_Y_GOLFER_01);
+                    _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_GOLFER_01) { GTA.Game.Player.ChangeModel("A_M_Y_GOLFER_01"); } };
                 }
                 if (true) {
                     UIMenuItem A_M_Y_JETSKI_01 = new UIMenuItem("A_M_Y_JETSKI_01");
