@@ -25,19 +25,17 @@ public class ModKit : Script
         // The ~b~ prefix is a game text colour code that tints the rest of the subtitle blue. Any
         // text after it takes that colour until another code appears.
         _mainMenu = new UIMenu("Pakistan", "~b~ModKit By Alex Doe");
-        // This condition is always true, so the block always runs. Its braces only group one
-        // submenu's setup and limit the scope of the locals declared inside.
-        if (true)
+        // The braces only group one submenu's setup and limit the scope of the locals declared
+        // inside.
         {
             // AddSubMenu creates the Peds submenu and links it under the main menu entry labelled
             // "Peds". The submenu object is kept in a field so item selection can be routed to it.
             _pedsMenu = _menuPool.AddSubMenu(_mainMenu, "Peds");
-            if (true)
             {
                 // Each item gets its own braced block, which gives its local a separate scope.
                 // That lets the same identifier be declared again in a later block without a
                 // compile error.
-                if(true) {
+                {
                     // The string passed here is only the label shown in the list. The model
                     // actually loaded is the separate string given to ChangeModel in the handler
                     // below, so when editing an entry both strings must be changed together.
@@ -53,137 +51,137 @@ public class ModKit : Script
                     // up or down the list does not break any handler.
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_GOLFER_01) { GTA.Game.Player.ChangeModel("A_F_Y_GOLFER_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_GOLFER_01_P = new UIMenuItem("A_F_Y_GOLFER_01_P");
                     _pedsMenu.AddItem(A_F_Y_GOLFER_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_GOLFER_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_GOLFER_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_HIKER_01 = new UIMenuItem("A_F_Y_HIKER_01");
                     _pedsMenu.AddItem(A_F_Y_HIKER_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_HIKER_01) { GTA.Game.Player.ChangeModel("A_F_Y_HIKER_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_HIKER_01_P = new UIMenuItem("A_F_Y_HIKER_01_P");
                     _pedsMenu.AddItem(A_F_Y_HIKER_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_HIKER_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_HIKER_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_HIPPIE_01 = new UIMenuItem("A_F_Y_HIPPIE_01");
                     _pedsMenu.AddItem(A_F_Y_HIPPIE_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_HIPPIE_01) { GTA.Game.Player.ChangeModel("A_F_Y_HIPPIE_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_HIPPIE_01_P = new UIMenuItem("A_F_Y_HIPPIE_01_P");
                     _pedsMenu.AddItem(A_F_Y_HIPPIE_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_HIPPIE_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_HIPPIE_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_HIPSTER_01 = new UIMenuItem("A_F_Y_HIPSTER_01");
                     _pedsMenu.AddItem(A_F_Y_HIPSTER_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_HIPSTER_01) { GTA.Game.Player.ChangeModel("A_F_Y_HIPSTER_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_HIPSTER_01_P = new UIMenuItem("A_F_Y_HIPSTER_01_P");
                     _pedsMenu.AddItem(A_F_Y_HIPSTER_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_HIPSTER_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_HIPSTER_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_HIPSTER_02 = new UIMenuItem("A_F_Y_HIPSTER_02");
                     _pedsMenu.AddItem(A_F_Y_HIPSTER_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_HIPSTER_02) { GTA.Game.Player.ChangeModel("A_F_Y_HIPSTER_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_HIPSTER_02_P = new UIMenuItem("A_F_Y_HIPSTER_02_P");
                     _pedsMenu.AddItem(A_F_Y_HIPSTER_02_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_HIPSTER_02_P) { GTA.Game.Player.ChangeModel("A_F_Y_HIPSTER_02_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_HIPSTER_03 = new UIMenuItem("A_F_Y_HIPSTER_03");
                     _pedsMenu.AddItem(A_F_Y_HIPSTER_03);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_HIPSTER_03) { GTA.Game.Player.ChangeModel("A_F_Y_HIPSTER_03"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_HIPSTER_03_P = new UIMenuItem("A_F_Y_HIPSTER_03_P");
                     _pedsMenu.AddItem(A_F_Y_HIPSTER_03_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_HIPSTER_03_P) { GTA.Game.Player.ChangeModel("A_F_Y_HIPSTER_03_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_HIPSTER_04 = new UIMenuItem("A_F_Y_HIPSTER_04");
                     _pedsMenu.AddItem(A_F_Y_HIPSTER_04);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_HIPSTER_04) { GTA.Game.Player.ChangeModel("A_F_Y_HIPSTER_04"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_HIPSTER_04_P = new UIMenuItem("A_F_Y_HIPSTER_04_P");
                     _pedsMenu.AddItem(A_F_Y_HIPSTER_04_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_HIPSTER_04_P) { GTA.Game.Player.ChangeModel("A_F_Y_HIPSTER_04_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_INDIAN_01 = new UIMenuItem("A_F_Y_INDIAN_01");
                     _pedsMenu.AddItem(A_F_Y_INDIAN_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_INDIAN_01) { GTA.Game.Player.ChangeModel("A_F_Y_INDIAN_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_JUGGALO_01 = new UIMenuItem("A_F_Y_JUGGALO_01");
                     _pedsMenu.AddItem(A_F_Y_JUGGALO_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_JUGGALO_01) { GTA.Game.Player.ChangeModel("A_F_Y_JUGGALO_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_JUGGALO_01_P = new UIMenuItem("A_F_Y_JUGGALO_01_P");
                     _pedsMenu.AddItem(A_F_Y_JUGGALO_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_JUGGALO_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_JUGGALO_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_RUNNER_01 = new UIMenuItem("A_F_Y_RUNNER_01");
                     _pedsMenu.AddItem(A_F_Y_RUNNER_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_RUNNER_01) { GTA.Game.Player.ChangeModel("A_F_Y_RUNNER_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_RUNNER_01_P = new UIMenuItem("A_F_Y_RUNNER_01_P");
                     _pedsMenu.AddItem(A_F_Y_RUNNER_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_RUNNER_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_RUNNER_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_RURMETH_01 = new UIMenuItem("A_F_Y_RURMETH_01");
                     _pedsMenu.AddItem(A_F_Y_RURMETH_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_RURMETH_01) { GTA.Game.Player.ChangeModel("A_F_Y_RURMETH_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_SCDRESSY_01 = new UIMenuItem("A_F_Y_SCDRESSY_01");
                     _pedsMenu.AddItem(A_F_Y_SCDRESSY_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_SCDRESSY_01) { GTA.Game.Player.ChangeModel("A_F_Y_SCDRESSY_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_SCDRESSY_01_P = new UIMenuItem("A_F_Y_SCDRESSY_01_P");
                     _pedsMenu.AddItem(A_F_Y_SCDRESSY_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_SCDRESSY_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_SCDRESSY_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_SKATER_01_P = new UIMenuItem("A_F_Y_SKATER_01_P");
                     _pedsMenu.AddItem(A_F_Y_SKATER_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_SKATER_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_SKATER_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_SOUCENT_01 = new UIMenuItem("A_F_Y_SOUCENT_01");
                     _pedsMenu.AddItem(A_F_Y_SOUCENT_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_SOUCENT_01) { GTA.Game.Player.ChangeModel("A_F_Y_SOUCENT_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_SOUCENT_01_P = new UIMenuItem("A_F_Y_SOUCENT_01_P");
                     _pedsMenu.AddItem(A_F_Y_SOUCENT_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_SOUCENT_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_SOUCENT_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_SOUCENT_02 = new UIMenuItem("A_F_Y_SOUCENT_02");
                     _pedsMenu.AddItem(A_F_Y_SOUCENT_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_SOUCENT_02) { GTA.Game.Player.ChangeModel("A_F_Y_SOUCENT_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_SOUCENT_02_P = new UIMenuItem("A_F_Y_SOUCENT_02_P");
                     _pedsMenu.AddItem(A_F_Y_SOUCENT_02_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_SOUCENT_02_P) { GTA.Game.Player.ChangeModel("A_F_Y_SOUCENT_02_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_SOUCENT_03 = new UIMenuItem("A_F_Y_SOUCENT_03");
                     _pedsMenu.AddItem(A_F_Y_SOUCENT_03);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_SOUCENT_03) { GTA.Game.Player.ChangeModel("A_F_Y_SOUCENT_03"); } };
@@ -191,267 +189,267 @@ public class ModKit : Script
                 // This entry is handled the same way as every other item. Its handler matches only
                 // the instance created in this block, not an earlier item that shows the same
                 // text.
-                if (true) {
+                {
                     UIMenuItem A_F_Y_HIPSTER_01_P = new UIMenuItem("A_F_Y_HIPSTER_01_P");
                     _pedsMenu.AddItem(A_F_Y_HIPSTER_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_HIPSTER_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_HIPSTER_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_TENNIS_01_P = new UIMenuItem("A_F_Y_TENNIS_01_P");
                     _pedsMenu.AddItem(A_F_Y_TENNIS_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_TENNIS_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_TENNIS_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_TENNIS_01 = new UIMenuItem("A_F_Y_TENNIS_01");
                     _pedsMenu.AddItem(A_F_Y_TENNIS_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_TENNIS_01) { GTA.Game.Player.ChangeModel("A_F_Y_TENNIS_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_TOPLESS_01 = new UIMenuItem("A_F_Y_TOPLESS_01");
                     _pedsMenu.AddItem(A_F_Y_TOPLESS_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_TOPLESS_01) { GTA.Game.Player.ChangeModel("A_F_Y_TOPLESS_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_TOPLESS_01_P = new UIMenuItem("A_F_Y_TOPLESS_01_P");
                     _pedsMenu.AddItem(A_F_Y_TOPLESS_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_TOPLESS_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_TOPLESS_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_TOURIST_01 = new UIMenuItem("A_F_Y_TOURIST_01");
                     _pedsMenu.AddItem(A_F_Y_TOURIST_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_TOURIST_01) { GTA.Game.Player.ChangeModel("A_F_Y_TOURIST_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_TOURIST_01_P = new UIMenuItem("A_F_Y_TOURIST_01_P");
                     _pedsMenu.AddItem(A_F_Y_TOURIST_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_TOURIST_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_TOURIST_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_TOURIST_02 = new UIMenuItem("A_F_Y_TOURIST_02");
                     _pedsMenu.AddItem(A_F_Y_TOURIST_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_TOURIST_02) { GTA.Game.Player.ChangeModel("A_F_Y_TOURIST_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_TOURIST_02_P = new UIMenuItem("A_F_Y_TOURIST_02_P");
                     _pedsMenu.AddItem(A_F_Y_TOURIST_02_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_TOURIST_02_P) { GTA.Game.Player.ChangeModel("A_F_Y_TOURIST_02_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_VINEWOOD_01 = new UIMenuItem("A_F_Y_VINEWOOD_01");
                     _pedsMenu.AddItem(A_F_Y_VINEWOOD_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_VINEWOOD_01) { GTA.Game.Player.ChangeModel("A_F_Y_VINEWOOD_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_VINEWOOD_02 = new UIMenuItem("A_F_Y_VINEWOOD_02");
                     _pedsMenu.AddItem(A_F_Y_VINEWOOD_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_VINEWOOD_02) { GTA.Game.Player.ChangeModel("A_F_Y_VINEWOOD_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_VINEWOOD_02_P = new UIMenuItem("A_F_Y_VINEWOOD_02_P");
                     _pedsMenu.AddItem(A_F_Y_VINEWOOD_02_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_VINEWOOD_02_P) { GTA.Game.Player.ChangeModel("A_F_Y_VINEWOOD_02_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_VINEWOOD_03 = new UIMenuItem("A_F_Y_VINEWOOD_03");
                     _pedsMenu.AddItem(A_F_Y_VINEWOOD_03);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_VINEWOOD_03) { GTA.Game.Player.ChangeModel("A_F_Y_VINEWOOD_03"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_VINEWOOD_03_P = new UIMenuItem("A_F_Y_VINEWOOD_03_P");
                     _pedsMenu.AddItem(A_F_Y_VINEWOOD_03_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_VINEWOOD_03_P) { GTA.Game.Player.ChangeModel("A_F_Y_VINEWOOD_03_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_VINEWOOD_04 = new UIMenuItem("A_F_Y_VINEWOOD_04");
                     _pedsMenu.AddItem(A_F_Y_VINEWOOD_04);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_VINEWOOD_04) { GTA.Game.Player.ChangeModel("A_F_Y_VINEWOOD_04"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_VINEWOOD_04_P = new UIMenuItem("A_F_Y_VINEWOOD_04_P");
                     _pedsMenu.AddItem(A_F_Y_VINEWOOD_04_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_VINEWOOD_04_P) { GTA.Game.Player.ChangeModel("A_F_Y_VINEWOOD_04_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_YOGA_01 = new UIMenuItem("A_F_Y_YOGA_01");
                     _pedsMenu.AddItem(A_F_Y_YOGA_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_YOGA_01) { GTA.Game.Player.ChangeModel("A_F_Y_YOGA_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_F_Y_YOGA_01_P = new UIMenuItem("A_F_Y_YOGA_01_P");
                     _pedsMenu.AddItem(A_F_Y_YOGA_01_P);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_F_Y_YOGA_01_P) { GTA.Game.Player.ChangeModel("A_F_Y_YOGA_01_P"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_AFRIAMER_01 = new UIMenuItem("A_M_M_AFRIAMER_01");
                     _pedsMenu.AddItem(A_M_M_AFRIAMER_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_AFRIAMER_01) { GTA.Game.Player.ChangeModel("A_M_M_AFRIAMER_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_BEACH_01 = new UIMenuItem("A_M_M_BEACH_01");
                     _pedsMenu.AddItem(A_M_M_BEACH_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_BEACH_01) { GTA.Game.Player.ChangeModel("A_M_M_BEACH_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_BEACH_02 = new UIMenuItem("A_M_M_BEACH_02");
                     _pedsMenu.AddItem(A_M_M_BEACH_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_BEACH_02) { GTA.Game.Player.ChangeModel("A_M_M_BEACH_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_BEVHILLS_01 = new UIMenuItem("A_M_M_BEVHILLS_01");
                     _pedsMenu.AddItem(A_M_M_BEVHILLS_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_BEVHILLS_01) { GTA.Game.Player.ChangeModel("A_M_M_BEVHILLS_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_BEVHILLS_02 = new UIMenuItem("A_M_M_BEVHILLS_02");
                     _pedsMenu.AddItem(A_M_M_BEVHILLS_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_BEVHILLS_02) { GTA.Game.Player.ChangeModel("A_M_M_BEVHILLS_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_BUSINESS_01 = new UIMenuItem("A_M_M_BUSINESS_01");
                     _pedsMenu.AddItem(A_M_M_BUSINESS_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_BUSINESS_01) { GTA.Game.Player.ChangeModel("A_M_M_BUSINESS_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_EASTSA_01 = new UIMenuItem("A_M_M_EASTSA_01");
                     _pedsMenu.AddItem(A_M_M_EASTSA_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_EASTSA_01) { GTA.Game.Player.ChangeModel("A_M_M_EASTSA_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_EASTSA_02 = new UIMenuItem("A_M_M_EASTSA_02");
                     _pedsMenu.AddItem(A_M_M_EASTSA_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_EASTSA_02) { GTA.Game.Player.ChangeModel("A_M_M_EASTSA_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_FARMER_01 = new UIMenuItem("A_M_M_FARMER_01");
                     _pedsMenu.AddItem(A_M_M_FARMER_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_FARMER_01) { GTA.Game.Player.ChangeModel("A_M_M_FARMER_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_FATLATIN_01 = new UIMenuItem("A_M_M_FATLATIN_01");
                     _pedsMenu.AddItem(A_M_M_FATLATIN_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_FATLATIN_01) { GTA.Game.Player.ChangeModel("A_M_M_FATLATIN_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_GENFAT_01 = new UIMenuItem("A_M_M_GENFAT_01");
                     _pedsMenu.AddItem(A_M_M_GENFAT_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_GENFAT_01) { GTA.Game.Player.ChangeModel("A_M_M_GENFAT_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_GENFAT_02 = new UIMenuItem("A_M_M_GENFAT_02");
                     _pedsMenu.AddItem(A_M_M_GENFAT_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_GENFAT_02) { GTA.Game.Player.ChangeModel("A_M_M_GENFAT_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_GOLFER_01 = new UIMenuItem("A_M_M_GOLFER_01");
                     _pedsMenu.AddItem(A_M_M_GOLFER_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_GOLFER_01) { GTA.Game.Player.ChangeModel("A_M_M_GOLFER_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_HASJEW_01 = new UIMenuItem("A_M_M_HASJEW_01");
                     _pedsMenu.AddItem(A_M_M_HASJEW_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_HASJEW_01) { GTA.Game.Player.ChangeModel("A_M_M_HASJEW_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_HILLBILLY_01 = new UIMenuItem("A_M_M_HILLBILLY_01");
                     _pedsMenu.AddItem(A_M_M_HILLBILLY_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_HILLBILLY_01) { GTA.Game.Player.ChangeModel("A_M_M_HILLBILLY_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_HILLBILLY_02 = new UIMenuItem("A_M_M_HILLBILLY_02");
                     _pedsMenu.AddItem(A_M_M_HILLBILLY_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_HILLBILLY_02) { GTA.Game.Player.ChangeModel("A_M_M_HILLBILLY_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_INDIAN_01 = new UIMenuItem("A_M_M_INDIAN_01");
                     _pedsMenu.AddItem(A_M_M_INDIAN_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_INDIAN_01) { GTA.Game.Player.ChangeModel("A_M_M_INDIAN_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_KTOWN_01 = new UIMenuItem("A_M_M_KTOWN_01");
                     _pedsMenu.AddItem(A_M_M_KTOWN_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_KTOWN_01) { GTA.Game.Player.ChangeModel("A_M_M_KTOWN_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_M_MALIBU_01 = new UIMenuItem("A_M_M_MALIBU_01");
                     _pedsMenu.AddItem(A_M_M_MALIBU_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_M_MALIBU_01) { GTA.Game.Player.ChangeModel("A_M_M_MALIBU_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_CYCLIST_01 = new UIMenuItem("A_M_Y_CYCLIST_01");
                     _pedsMenu.AddItem(A_M_Y_CYCLIST_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_CYCLIST_01) { GTA.Game.Player.ChangeModel("A_M_Y_CYCLIST_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_DHILL_01 = new UIMenuItem("A_M_Y_DHILL_01");
                     _pedsMenu.AddItem(A_M_Y_DHILL_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_DHILL_01) { GTA.Game.Player.ChangeModel("A_M_Y_DHILL_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_DOWNTOWN_01 = new UIMenuItem("A_M_Y_DOWNTOWN_01");
                     _pedsMenu.AddItem(A_M_Y_DOWNTOWN_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_DOWNTOWN_01) { GTA.Game.Player.ChangeModel("A_M_Y_DOWNTOWN_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_EPSILON_01 = new UIMenuItem("A_M_Y_EPSILON_01");
                     _pedsMenu.AddItem(A_M_Y_EPSILON_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_EPSILON_01) { GTA.Game.Player.ChangeModel("A_M_Y_EPSILON_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_EPSILON_02 = new UIMenuItem("A_M_Y_EPSILON_02");
                     _pedsMenu.AddItem(A_M_Y_EPSILON_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_EPSILON_02) { GTA.Game.Player.ChangeModel("A_M_Y_EPSILON_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_GENSTREET_01 = new UIMenuItem("A_M_Y_GENSTREET_01");
                     _pedsMenu.AddItem(A_M_Y_GENSTREET_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_GENSTREET_01) { GTA.Game.Player.ChangeModel("A_M_Y_GENSTREET_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_GENSTREET_02 = new UIMenuItem("A_M_Y_GENSTREET_02");
                     _pedsMenu.AddItem(A_M_Y_GENSTREET_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_GENSTREET_02) { GTA.Game.Player.ChangeModel("A_M_Y_GENSTREET_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_GOLFER_01 = new UIMenuItem("A_M_Y_GOLFER_01");
                     _pedsMenu.AddItem(A_M_Y_GOLFER_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_GOLFER_01) { GTA.Game.Player.ChangeModel("A_M_Y_GOLFER_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_JETSKI_01 = new UIMenuItem("A_M_Y_JETSKI_01");
                     _pedsMenu.AddItem(A_M_Y_JETSKI_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_JETSKI_01) { GTA.Game.Player.ChangeModel("A_M_Y_JETSKI_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_MOTOX_01 = new UIMenuItem("A_M_Y_MOTOX_01");
                     _pedsMenu.AddItem(A_M_Y_MOTOX_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_MOTOX_01) { GTA.Game.Player.ChangeModel("A_M_Y_MOTOX_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_MOTOX_02 = new UIMenuItem("A_M_Y_MOTOX_02");
                     _pedsMenu.AddItem(A_M_Y_MOTOX_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_MOTOX_02) { GTA.Game.Player.ChangeModel("A_M_Y_MOTOX_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_MUSCLBEAC_01 = new UIMenuItem("A_M_Y_MUSCLBEAC_01");
                     _pedsMenu.AddItem(A_M_Y_MUSCLBEAC_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_MUSCLBEAC_01) { GTA.Game.Player.ChangeModel("A_M_Y_MUSCLBEAC_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_MUSCLBEAC_02 = new UIMenuItem("A_M_Y_MUSCLBEAC_02");
                     _pedsMenu.AddItem(A_M_Y_MUSCLBEAC_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_MUSCLBEAC_02) { GTA.Game.Player.ChangeModel("A_M_Y_MUSCLBEAC_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_ROADCYC_01 = new UIMenuItem("A_M_Y_ROADCYC_01");
                     _pedsMenu.AddItem(A_M_Y_ROADCYC_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_ROADCYC_01) { GTA.Game.Player.ChangeModel("A_M_Y_ROADCYC_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_SKATER_01 = new UIMenuItem("A_M_Y_SKATER_01");
                     _pedsMenu.AddItem(A_M_Y_SKATER_01);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_SKATER_01) { GTA.Game.Player.ChangeModel("A_M_Y_SKATER_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem A_M_Y_SKATER_02 = new UIMenuItem("A_M_Y_SKATER_02");
                     _pedsMenu.AddItem(A_M_Y_SKATER_02);
                     _pedsMenu.OnItemSelect += (sender, item, index) => { if (item == A_M_Y_SKATER_02) { GTA.Game.Player.ChangeModel("A_M_Y_SKATER_02"); } };
@@ -460,11 +458,9 @@ public class ModKit : Script
             // The Player submenu is added after Peds, so it appears below Peds in the main menu.
             // Submenu entries show in the order AddSubMenu is called.
             _playerMenu = _menuPool.AddSubMenu(_mainMenu, "Player");
-            if (true)
             {
                 // Same pattern as the Peds list: one braced block per item, each with its own
                 // local and its own handler added to this submenu's OnItemSelect.
-                if (true)
                 {
                     // The label is a friendly name, but the handler loads a different internal
                     // model string. "Michael" loads PLAYER_ZERO, "Franklin" loads PLAYER_ONE and
@@ -477,13 +473,11 @@ public class ModKit : Script
                     // only ever see that submenu's own items.
                     _playerMenu.OnItemSelect += (sender, item, index) => { if (item == Michael) { GTA.Game.Player.ChangeModel("PLAYER_ZERO"); } };
                 }
-                if (true)
                 {
                     UIMenuItem Franklin = new UIMenuItem("Franklin");
                     _playerMenu.AddItem(Franklin);
                     _playerMenu.OnItemSelect += (sender, item, index) => { if (item == Franklin) { GTA.Game.Player.ChangeModel("PLAYER_ONE"); } };
                 }
-                if (true)
                 {
                     UIMenuItem Trevor = new UIMenuItem("Trevor");
                     _playerMenu.AddItem(Trevor);
@@ -495,8 +489,7 @@ public class ModKit : Script
             // items follow the same label and model pattern as Peds, where the label text and the
             // model string are identical.
             _gangMenu = _menuPool.AddSubMenu(_mainMenu, "Gang");
-            if (true) {
-                if (true)
+            {
                 {
                     // The label and the ChangeModel argument are the same string here. Any edit to
                     // one must be repeated in the other, or the menu will show one name and load
@@ -508,145 +501,137 @@ public class ModKit : Script
                     // Gang submenu.
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_M_ARMBOSS_01) { GTA.Game.Player.ChangeModel("G_M_M_ARMBOSS_01"); } };
                 }
-                if (true)
                 {
                     UIMenuItem G_M_M_ARMGOON_01 = new UIMenuItem("G_M_M_ARMGOON_01");
                     _gangMenu.AddItem(G_M_M_ARMGOON_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_M_ARMGOON_01) { GTA.Game.Player.ChangeModel("G_M_M_ARMGOON_01"); } };
                 }
-                if (true)
                 {
                     UIMenuItem G_M_M_ARMLIEUT_01 = new UIMenuItem("G_M_M_ARMLIEUT_01");
                     _gangMenu.AddItem(G_M_M_ARMLIEUT_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_M_ARMLIEUT_01) { GTA.Game.Player.ChangeModel("G_M_M_ARMLIEUT_01"); } };
                 }
-                if (true)
                 {
                     UIMenuItem G_M_M_CHEMWORK_01 = new UIMenuItem("G_M_M_CHEMWORK_01");
                     _gangMenu.AddItem(G_M_M_CHEMWORK_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_M_CHEMWORK_01) { GTA.Game.Player.ChangeModel("G_M_M_CHEMWORK_01"); } };
                 }
-                if (true)
                 {
                     UIMenuItem G_M_M_CHIBOSS_01 = new UIMenuItem("G_M_M_CHIBOSS_01");
                     _gangMenu.AddItem(G_M_M_CHIBOSS_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_M_CHIBOSS_01) { GTA.Game.Player.ChangeModel("G_M_M_CHIBOSS_01"); } };
                 }
-                if (true)
                 {
                     UIMenuItem G_M_M_CHICOLD_01 = new UIMenuItem("G_M_M_CHICOLD_01");
                     _gangMenu.AddItem(G_M_M_CHICOLD_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_M_CHICOLD_01) { GTA.Game.Player.ChangeModel("G_M_M_CHICOLD_01"); } };
                 }
-                if (true)
                 {
                     UIMenuItem G_M_M_CHIGOON_01 = new UIMenuItem("G_M_M_CHIGOON_01");
                     _gangMenu.AddItem(G_M_M_CHIGOON_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_M_CHIGOON_01) { GTA.Game.Player.ChangeModel("G_M_M_CHIGOON_01"); } };
                 }
-                // From this entry on, the blocks are written with the brace on the same line.
-                // Their behaviour is identical to the blocks above.
-                if (true) {
+                {
                     UIMenuItem G_M_M_CHIGOON_02 = new UIMenuItem("G_M_M_CHIGOON_02");
                     _gangMenu.AddItem(G_M_M_CHIGOON_02);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_M_CHIGOON_02) { GTA.Game.Player.ChangeModel("G_M_M_CHIGOON_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_M_KORBOSS_01 = new UIMenuItem("G_M_M_KORBOSS_01");
                     _gangMenu.AddItem(G_M_M_KORBOSS_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_M_KORBOSS_01) { GTA.Game.Player.ChangeModel("G_M_M_KORBOSS_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_M_MEXBOSS_01 = new UIMenuItem("G_M_M_MEXBOSS_01");
                     _gangMenu.AddItem(G_M_M_MEXBOSS_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_M_MEXBOSS_01) { GTA.Game.Player.ChangeModel("G_M_M_MEXBOSS_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_M_MEXBOSS_02 = new UIMenuItem("G_M_M_MEXBOSS_02");
                     _gangMenu.AddItem(G_M_M_MEXBOSS_02);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_M_MEXBOSS_02) { GTA.Game.Player.ChangeModel("G_M_M_MEXBOSS_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_ARMGOON_02 = new UIMenuItem("G_M_Y_ARMGOON_02");
                     _gangMenu.AddItem(G_M_Y_ARMGOON_02);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_ARMGOON_02) { GTA.Game.Player.ChangeModel("G_M_Y_ARMGOON_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_AZTECA_01 = new UIMenuItem("G_M_Y_AZTECA_01");
                     _gangMenu.AddItem(G_M_Y_AZTECA_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_AZTECA_01) { GTA.Game.Player.ChangeModel("G_M_Y_AZTECA_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_BALLAEAST_01 = new UIMenuItem("G_M_Y_BALLAEAST_01");
                     _gangMenu.AddItem(G_M_Y_BALLAEAST_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_BALLAEAST_01) { GTA.Game.Player.ChangeModel("G_M_Y_BALLAEAST_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_BALLAORIG_01 = new UIMenuItem("G_M_Y_BALLAORIG_01");
                     _gangMenu.AddItem(G_M_Y_BALLAORIG_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_BALLAORIG_01) { GTA.Game.Player.ChangeModel("G_M_Y_BALLAORIG_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_BALLASOUT_01 = new UIMenuItem("G_M_Y_BALLASOUT_01");
                     _gangMenu.AddItem(G_M_Y_BALLASOUT_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_BALLASOUT_01) { GTA.Game.Player.ChangeModel("G_M_Y_BALLASOUT_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_FAMCA_01 = new UIMenuItem("G_M_Y_FAMCA_01");
                     _gangMenu.AddItem(G_M_Y_FAMCA_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_FAMCA_01) { GTA.Game.Player.ChangeModel("G_M_Y_FAMCA_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_FAMDNF_01 = new UIMenuItem("G_M_Y_FAMDNF_01");
                     _gangMenu.AddItem(G_M_Y_FAMDNF_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_FAMDNF_01) { GTA.Game.Player.ChangeModel("G_M_Y_FAMDNF_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_FAMFOR_01 = new UIMenuItem("G_M_Y_FAMFOR_01");
                     _gangMenu.AddItem(G_M_Y_FAMFOR_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_FAMFOR_01) { GTA.Game.Player.ChangeModel("G_M_Y_FAMFOR_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_KOREAN_01 = new UIMenuItem("G_M_Y_KOREAN_01");
                     _gangMenu.AddItem(G_M_Y_KOREAN_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_KOREAN_01) { GTA.Game.Player.ChangeModel("G_M_Y_KOREAN_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_KOREAN_02 = new UIMenuItem("G_M_Y_KOREAN_02");
                     _gangMenu.AddItem(G_M_Y_KOREAN_02);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_KOREAN_02) { GTA.Game.Player.ChangeModel("G_M_Y_KOREAN_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_KORLIEUT_01 = new UIMenuItem("G_M_Y_KORLIEUT_01");
                     _gangMenu.AddItem(G_M_Y_KORLIEUT_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_KORLIEUT_01) { GTA.Game.Player.ChangeModel("G_M_Y_KORLIEUT_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_LOST_01 = new UIMenuItem("G_M_Y_LOST_01");
                     _gangMenu.AddItem(G_M_Y_LOST_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_LOST_01) { GTA.Game.Player.ChangeModel("G_M_Y_LOST_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_LOST_02 = new UIMenuItem("G_M_Y_LOST_02");
                     _gangMenu.AddItem(G_M_Y_LOST_02);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_LOST_02) { GTA.Game.Player.ChangeModel("G_M_Y_LOST_02"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_LOST_03 = new UIMenuItem("G_M_Y_LOST_03");
                     _gangMenu.AddItem(G_M_Y_LOST_03);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_LOST_03) { GTA.Game.Player.ChangeModel("G_M_Y_LOST_03"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_MEXGANG_01 = new UIMenuItem("G_M_Y_MEXGANG_01");
                     _gangMenu.AddItem(G_M_Y_MEXGANG_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_MEXGANG_01) { GTA.Game.Player.ChangeModel("G_M_Y_MEXGANG_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_MEXGOON_01 = new UIMenuItem("G_M_Y_MEXGOON_01");
                     _gangMenu.AddItem(G_M_Y_MEXGOON_01);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_MEXGOON_01) { GTA.Game.Player.ChangeModel("G_M_Y_MEXGOON_01"); } };
                 }
-                if (true) {
+                {
                     UIMenuItem G_M_Y_MEXGOON_02 = new UIMenuItem("G_M_Y_MEXGOON_02");
                     _gangMenu.AddItem(G_M_Y_MEXGOON_02);
                     _gangMenu.OnItemSelect += (sender, item, index) => { if (item == G_M_Y_MEXGOON_02) { GTA.Game.Player.ChangeModel("G_M_Y_MEXGOON_02"); } };
